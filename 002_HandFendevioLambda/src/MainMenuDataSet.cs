@@ -3,7 +3,7 @@ using System.Data;
 namespace Hand.Fendevio.Lambda
 {
 	/// <summary>
-	/// メニューデータ（MainMenuテーブル: 帳票ごとに1行）
+	/// メニューデータ（MainMenu: 帳票ごとに1行、MenuField: 帳票の単一項目名）
 	/// </summary>
 	public class MainMenuDataSet : DataSet
 	{
@@ -16,6 +16,9 @@ namespace Hand.Fendevio.Lambda
 			menu.Columns.Add("TABLENAME", typeof(string));
 			menu.Columns.Add("PRINTID", typeof(string));
 			menu.Columns.Add("PRINTCLASS", typeof(string));
+			DataTable field = Tables.Add("MenuField");
+			field.Columns.Add("FORMID", typeof(string));
+			field.Columns.Add("NAME", typeof(string));
 		}
 	}
 }
