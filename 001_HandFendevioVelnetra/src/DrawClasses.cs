@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Print;
+using Hand.Fendevio.Veldaria.DrawClasses;
 using System.Data;
 using Microsoft.VisualBasic;
 

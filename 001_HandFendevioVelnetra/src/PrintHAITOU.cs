@@ -47,7 +47,7 @@ namespace Hand.Fendevio.Velnetra
             }
         }
 
-        class DrawHAITOU : DrawClasses.ShiharaiTyosyoDrawClass
+        class DrawHAITOU : Veldaria.DrawClasses.ShiharaiTyosyoDrawClass
         {
             public int ViewIndex
             {

@@ -1,8 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Infragistics.Win.UltraWinToolbars;
-using Infragistics.Win.UltraWinTabControl;
-using Infragistics.Win.UltraWinTabbedMdi;
 
 namespace Hand.Fendevio.Velnetra
 {
@@ -30,7 +27,7 @@ namespace Hand.Fendevio.Velnetra
             {
                 // items_[i] is matched to sortedWorkRows[i] by position. items_ must therefore
                 // follow the sorted order and be no longer than sortedWorkRows.
-                System.Data.DataRow[] sortedWorkRows = Veldaria.VeldariaUtility.GetSortHOUSYU(base.DataManager);
+                System.Data.DataRow[] sortedWorkRows = Lambda.VeldariaUtility.GetSortHOUSYU(base.DataManager);
 
                 System.Data.DataTable sortedTbl = new System.Data.DataTable();
                 // Copy followed by Clear yields an empty table with the HOUSYU1 schema. The table
@@ -67,7 +64,7 @@ namespace Hand.Fendevio.Velnetra
             }
         }
 
-        class DrawHOUSYU : DrawClasses.ShiharaiTyosyoDrawClass
+        class DrawHOUSYU : Veldaria.DrawClasses.ShiharaiTyosyoDrawClass
         {
             public int ViewIndex
             {

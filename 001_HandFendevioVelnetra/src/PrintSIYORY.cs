@@ -33,7 +33,7 @@ namespace Hand.Fendevio.Velnetra
             if (items_.Length > 0)
             {
                 // 選択した行（items_）をもとにデータテーブルをソート
-                System.Data.DataTable tbl = DrawClasses.ShiharaiTyosyoDrawClass.GetPrintData(items_, base.DataManager.T.Tables["SIYORY1"]);
+                System.Data.DataTable tbl = Veldaria.DrawClasses.ShiharaiTyosyoDrawClass.GetPrintData(items_, base.DataManager.T.Tables["SIYORY1"]);
 
                 for (int i = 0; i < tbl.Rows.Count; i++)
                 {
@@ -58,7 +58,7 @@ namespace Hand.Fendevio.Velnetra
         /// Draw class for one SIYORY form. JyokenPrint is registered as an extra print-condition
         /// handler.
         /// </summary>
-        class DrawSIYORY : DrawClasses.ShiharaiTyosyoDrawClass
+        class DrawSIYORY : Veldaria.DrawClasses.ShiharaiTyosyoDrawClass
         {
             public int ViewIndex
             {

@@ -52,7 +52,7 @@ namespace Hand.Fendevio.Velnetra
         /// Draw class for one TAISYK form. It adds a print-condition handler and a zero handler,
         /// each combined with the base's handlers.
         /// </summary>
-        class DrawTAISYK : DrawClasses.ShiharaiTyosyoDrawClass
+        class DrawTAISYK : Veldaria.DrawClasses.ShiharaiTyosyoDrawClass
         {
             public int ViewIndex
             {
