@@ -1,15 +1,6 @@
 namespace Hand.Fendevio.Velnetra {
-    [global::System.Serializable()]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("DB")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class DB : global::System.Data.DataSet {
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class KMESAI1Row : global::System.Data.DataRow {
-		private KMESAI1DataTable tableKMESAI1;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsA_C2214Null() {

@@ -2,13 +2,6 @@ namespace Hand.Fendevio.Velnetra {
     using System;
     using System.Data;
     using System.Xml.Serialization;
-    [Serializable()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.ComponentModel.ToolboxItem(true)]
-    [XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [XmlRootAttribute("DB")]
-    [System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class DB : DataSet {
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class HIKYJU1Row : DataRow {
