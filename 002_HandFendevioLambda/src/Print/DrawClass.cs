@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
+using System.Drawing.Drawing2D;
 using System.Globalization;
 using System.IO;
 using System.Reflection;
@@ -13,7 +14,7 @@ namespace Hand.Fendevio.Lambda.Print
 	/// 描画クラス（レイアウト１つ分のページ）
 	/// The layout id_ is an XML resource of the print DLL next to the program:
 	/// &lt;Layout Font="family" Blocks="n" BlockDy="mm"&gt; with one &lt;F&gt; per field, attributes Name, X, Y
-	/// and W (mm; with W the text is right-aligned in X..X+W), Size (pt, 9), Format ("{0}"),
+	/// and W (mm; with W the text is right-aligned in X..X+W), Size (mm, 3), Format ("{0}"),
 	/// Rows with Dx/Dy (the field repeated on Rows lines of a page), NotZero="1" (print only when
 	/// onJyokenZero says so), NoData="1" (実体なし) and Check (個別判定要素).
 	/// With Blocks n every field is laid out for blocks 1 to n, BlockDy apart, "_D_1_" in its name
@@ -46,7 +47,7 @@ namespace Hand.Fendevio.Lambda.Print
 			foreach (XmlElement f in layout.GetElementsByTagName("F"))
 			{
 				int rows = (int)Number(f, "Rows", 1);
-				Font font = new Font(layout.GetAttribute("Font"), Number(f, "Size", 9));
+				Font font = new Font(layout.GetAttribute("Font"), Number(f, "Size", 3));
 				for (int b = 1; b <= blocks; b++)
 				{
 					for (int r = 0; r < rows; r++)
@@ -149,17 +150,30 @@ namespace Hand.Fendevio.Lambda.Print
 			return result;
 		}
 
-		/// <summary>１ページを描画（単位 mm）</summary>
+		/// <summary>
+		/// １ページを描画（単位 mm）
+		/// Text is drawn as a filled outline, so it is placed in mm like any shape (Mono's DrawString
+		/// does not follow Graphics.PageUnit); the font's Size is the em height in mm. The outline is
+		/// made 100 times larger and scaled down, so small glyphs keep their shape.
+		/// </summary>
 		internal void DrawPage(Graphics g_, int pageNo_)
 		{
 			g_.PageUnit = GraphicsUnit.Millimeter;
+			g_.SmoothingMode = SmoothingMode.AntiAlias;
 			foreach (OutRecClass o in GetPageRecords(pageNo_))
 			{
 				for (int i = 0; o.IsPrint && i < o.Text.Length; i++)
 				{
-					string text = (o.IsMinus && i == 0 ? "△" : string.Empty) + o.Text[i];
-					float x = o.OutFormat.Width > 0 ? o.OutFormat.X + o.OutFormat.Width - g_.MeasureString(text, o.Font).Width : o.OutFormat.X;
-					g_.DrawString(text, o.Font, Brushes.Black, x, o.OutFormat.Y + i * o.Font.GetHeight(g_));
+					using (GraphicsPath path = new GraphicsPath())
+					{
+						StringFormat format = new StringFormat(StringFormatFlags.NoWrap);
+						format.Alignment = o.OutFormat.Width > 0 ? StringAlignment.Far : StringAlignment.Near;
+						float size = o.Font.Size * 100;
+						RectangleF box = new RectangleF(o.OutFormat.X * 100, o.OutFormat.Y * 100 + i * size * 1.2f, o.OutFormat.Width > 0 ? o.OutFormat.Width * 100 : 50000, size * 2);
+						path.AddString((o.IsMinus && i == 0 ? "△" : string.Empty) + o.Text[i], o.Font.FontFamily, (int)o.Font.Style, size, box, format);
+						path.Transform(new Matrix(0.01f, 0, 0, 0.01f, 0, 0));
+						g_.FillPath(Brushes.Black, path);
+					}
 				}
 			}
 		}
