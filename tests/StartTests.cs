@@ -10,7 +10,7 @@ namespace Hand.Fendevio.Velnetra.Tests
 	{
 		private static Process StartProgram()
 		{
-			string exe = Path.Combine(Path.GetDirectoryName(typeof(FormMain).Assembly.Location), "Velnetra.exe");
+			string exe = new Uri(typeof(FormMain).Assembly.CodeBase).LocalPath;
 			ProcessStartInfo info = new ProcessStartInfo("mono", "\"" + exe + "\"");
 			info.UseShellExecute = false;
 			info.WorkingDirectory = Path.GetDirectoryName(exe);
@@ -31,7 +31,7 @@ namespace Hand.Fendevio.Velnetra.Tests
 			}
 			finally
 			{
-				first.Kill();
+				if (!first.HasExited) first.Kill();
 				first.WaitForExit();
 			}
 			Process third = StartProgram();
@@ -41,7 +41,7 @@ namespace Hand.Fendevio.Velnetra.Tests
 			}
 			finally
 			{
-				third.Kill();
+				if (!third.HasExited) third.Kill();
 				third.WaitForExit();
 			}
 		}

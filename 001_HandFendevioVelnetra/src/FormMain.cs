@@ -1,0 +1,415 @@
+using System;
+using System.Data;
+using System.Drawing;
+using System.IO;
+using System.Reflection;
+using System.Text;
+using System.Windows.Forms;
+using Hand.Fendevio.Lambda;
+
+namespace Hand.Fendevio.Velnetra
+{
+	/// <summary>
+	/// メイン画面
+	/// Left: the forms of the open file (its MainMenu table). Right: the chosen form's table and
+	/// its named fields. After an edit the form's ICalculate runs and the grids show the result.
+	/// </summary>
+	public class FormMain : Form
+	{
+		private DataManager D;
+		private string filePath = string.Empty;
+		private DataRow currentMenu;
+		private DataView tableView;
+		private DataView fieldView;
+
+		private MenuStrip menuStrip1;
+		private ToolStripMenuItem menuFile;
+		private ToolStripMenuItem menuNew;
+		private ToolStripMenuItem menuOpen;
+		private ToolStripMenuItem menuSave;
+		private ToolStripMenuItem menuSaveAs;
+		private ToolStripMenuItem menuKurikoshi;
+		private ToolStripMenuItem menuExit;
+		private ToolStripMenuItem menuData;
+		private ToolStripMenuItem menuHenkan;
+		private ToolStripMenuItem menuTeisei;
+		private ToolStripMenuItem menuPrint;
+		private ToolStripMenuItem menuTool;
+		private ToolStripMenuItem menuOption;
+		private ToolStripMenuItem menuProperty;
+		private ListBox listForms;
+		private DataGridView gridTable;
+		private DataGridView gridFields;
+		private SplitContainer splitMain;
+		private SplitContainer splitRight;
+
+		public FormMain()
+		{
+			InitializeComponent();
+			D = new DataManager(new DB(), Program.EDITION_VER, Program.NEN, Program.VERSION);
+			NewData(D);
+			ShowData();
+		}
+
+		#region 画面
+
+		private void InitializeComponent()
+		{
+			menuStrip1 = new MenuStrip();
+			menuFile = new ToolStripMenuItem("ファイル(&F)");
+			menuNew = new ToolStripMenuItem("新規作成(&N)", null, delegate { Run(DoNew); });
+			menuOpen = new ToolStripMenuItem("開く(&O)...", null, delegate { Run(DoOpen); });
+			menuSave = new ToolStripMenuItem("上書き保存(&S)", null, delegate { Run(delegate { DoSave(false); }); });
+			menuSaveAs = new ToolStripMenuItem("名前を付けて保存(&A)...", null, delegate { Run(delegate { DoSave(true); }); });
+			menuKurikoshi = new ToolStripMenuItem("前年データの繰越(&K)...");
+			menuExit = new ToolStripMenuItem("終了(&X)", null, delegate { Close(); });
+			menuData = new ToolStripMenuItem("データ(&D)");
+			menuHenkan = new ToolStripMenuItem("リフレッシュ・集計(&R)");
+			menuTeisei = new ToolStripMenuItem("電子申告訂正(&T)");
+			menuPrint = new ToolStripMenuItem("印刷(&P)");
+			menuTool = new ToolStripMenuItem("ツール(&T)");
+			menuOption = new ToolStripMenuItem("オプション設定(&O)...");
+			menuProperty = new ToolStripMenuItem("プロパティ(&P)...");
+			menuNew.ShortcutKeys = Keys.Control | Keys.N;
+			menuOpen.ShortcutKeys = Keys.Control | Keys.O;
+			menuSave.ShortcutKeys = Keys.Control | Keys.S;
+			menuFile.DropDownItems.AddRange(new ToolStripItem[] {
+				menuNew, menuOpen, menuSave, menuSaveAs, new ToolStripSeparator(), menuKurikoshi, new ToolStripSeparator(), menuExit });
+			menuData.DropDownItems.AddRange(new ToolStripItem[] { menuHenkan, menuTeisei });
+			menuTool.DropDownItems.AddRange(new ToolStripItem[] { menuOption, menuProperty });
+			menuStrip1.Items.AddRange(new ToolStripItem[] { menuFile, menuData, menuPrint, menuTool });
+			// Each menu item is shown once its part is joined below.
+			menuKurikoshi.Visible = false;
+			menuData.Visible = false;
+			menuPrint.Visible = false;
+			menuTool.Visible = false;
+
+			listForms = new ListBox();
+			listForms.Dock = DockStyle.Fill;
+			listForms.IntegralHeight = false;
+			listForms.SelectedIndexChanged += delegate { Run(ShowForm); };
+
+			gridTable = NewGrid();
+			gridTable.DefaultValuesNeeded += gridTable_DefaultValuesNeeded;
+			gridFields = NewGrid();
+			gridFields.AllowUserToAddRows = false;
+			gridFields.AllowUserToDeleteRows = false;
+
+			splitRight = new SplitContainer();
+			splitRight.Dock = DockStyle.Fill;
+			splitRight.Orientation = Orientation.Horizontal;
+			splitRight.Panel1.Controls.Add(gridTable);
+			splitRight.Panel2.Controls.Add(gridFields);
+
+			splitMain = new SplitContainer();
+			splitMain.Dock = DockStyle.Fill;
+			splitMain.Panel1.Controls.Add(listForms);
+			splitMain.Panel2.Controls.Add(splitRight);
+
+			Controls.Add(splitMain);
+			Controls.Add(menuStrip1);
+			MainMenuStrip = menuStrip1;
+			ClientSize = new Size(1000, 640);
+			Name = "FormMain";
+			StartPosition = FormStartPosition.CenterScreen;
+			splitMain.SplitterDistance = 220;
+			splitRight.SplitterDistance = 420;
+		}
+
+		private DataGridView NewGrid()
+		{
+			DataGridView grid = new DataGridView();
+			grid.Dock = DockStyle.Fill;
+			grid.AutoGenerateColumns = false;
+			grid.DataError += grid_DataError;
+			grid.CellEndEdit += delegate { BeginInvoke(new MethodInvoker(delegate { Run(Recalculate); })); };
+			grid.UserDeletedRow += delegate { Run(Recalculate); };
+			return grid;
+		}
+
+		private void Run(MethodInvoker job_)
+		{
+			try
+			{
+				job_();
+			}
+			catch (Exception e)
+			{
+				MessageBox.Show(this, e.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
+		}
+
+		private void ShowData()
+		{
+			Text = (filePath.Length == 0 ? "(新規)" : Path.GetFileName(filePath)) + " - " + Program.PRODUCTNAME;
+			listForms.Items.Clear();
+			foreach (DataRow row in D.T.Tables["MainMenu"].Select(string.Empty, "VIEWIDX"))
+			{
+				listForms.Items.Add(new MenuItemView(row));
+			}
+			currentMenu = null;
+			gridTable.DataSource = null;
+			gridFields.DataSource = null;
+			if (listForms.Items.Count > 0)
+			{
+				listForms.SelectedIndex = 0;
+			}
+		}
+
+		private void ShowForm()
+		{
+			MenuItemView item = listForms.SelectedItem as MenuItemView;
+			if (item == null)
+			{
+				return;
+			}
+			currentMenu = item.Row;
+			string table = currentMenu["TABLENAME"].ToString();
+			tableView = table.Length == 0 ? null : new DataView(D.T.Tables[table], string.Empty, "VIEWIDX", DataViewRowState.CurrentRows);
+			Bind(gridTable, tableView);
+			StringBuilder names = new StringBuilder();
+			foreach (string name in FormFields(currentMenu["FORMID"].ToString()))
+			{
+				if (D.T.Tables[DataField.TABLE].Select("NAME = '" + name + "'").Length == 0)
+				{
+					D[name].SS = string.Empty;
+				}
+				names.Append(names.Length == 0 ? "'" : ",'").Append(name).Append("'");
+			}
+			fieldView = names.Length == 0 ? null : new DataView(D.T.Tables[DataField.TABLE], "NAME IN (" + names + ")", "NAME", DataViewRowState.CurrentRows);
+			Bind(gridFields, fieldView);
+			splitRight.Panel1Collapsed = tableView == null;
+			splitRight.Panel2Collapsed = fieldView == null;
+		}
+
+		private static void Bind(DataGridView grid_, DataView view_)
+		{
+			grid_.DataSource = null;
+			grid_.Columns.Clear();
+			if (view_ == null)
+			{
+				return;
+			}
+			// Columns are made here with a small fill weight: the widest tables have more than a
+			// thousand columns, beyond the grid's total fill weight.
+			foreach (DataColumn column in view_.Table.Columns)
+			{
+				DataGridViewTextBoxColumn c = new DataGridViewTextBoxColumn();
+				c.DataPropertyName = column.ColumnName;
+				c.Name = column.ColumnName;
+				c.HeaderText = column.ColumnName;
+				c.FillWeight = 1;
+				c.Width = view_.Table.TableName == DataField.TABLE ? 240 : 100;
+				c.ReadOnly = view_.Table.TableName == DataField.TABLE && column.ColumnName == "NAME";
+				grid_.Columns.Add(c);
+			}
+			grid_.DataSource = view_;
+		}
+
+		private void gridTable_DefaultValuesNeeded(object sender, DataGridViewRowEventArgs e)
+		{
+			object max = tableView.Table.Compute("MAX(VIEWIDX)", string.Empty);
+			e.Row.Cells["VIEWIDX"].Value = (max == DBNull.Value ? 0 : Convert.ToInt32(max)) + 1;
+		}
+
+		private void grid_DataError(object sender, DataGridViewDataErrorEventArgs e)
+		{
+			// A value the column cannot hold is refused and the cell goes back to its old value.
+			e.ThrowException = false;
+			((DataGridView)sender).CancelEdit();
+			MessageBox.Show(this, e.Exception.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+		}
+
+		private void Recalculate()
+		{
+			if (currentMenu == null)
+			{
+				return;
+			}
+			if (tableView != null)
+			{
+				BindingContext[tableView].EndCurrentEdit();
+			}
+			if (fieldView != null)
+			{
+				BindingContext[fieldView].EndCurrentEdit();
+			}
+			ICalculate calculate = FindCalculate(currentMenu["FORMID"].ToString());
+			if (calculate != null)
+			{
+				calculate.Calculate(D, EventArgs.Empty);
+				gridTable.Invalidate();
+				gridFields.Invalidate();
+			}
+		}
+
+		protected override void OnFormClosing(FormClosingEventArgs e)
+		{
+			base.OnFormClosing(e);
+			if (!e.Cancel && !ConfirmDiscard())
+			{
+				e.Cancel = true;
+			}
+		}
+
+		#endregion
+
+		#region ファイル
+
+		private bool ConfirmDiscard()
+		{
+			Validate();
+			if (!D.T.HasChanges())
+			{
+				return true;
+			}
+			DialogResult answer = MessageBox.Show(this, "変更を保存しますか？", Text, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
+			return answer == DialogResult.No || (answer == DialogResult.Yes && DoSave(false));
+		}
+
+		private void DoNew()
+		{
+			if (ConfirmDiscard())
+			{
+				NewData(D);
+				filePath = string.Empty;
+				ShowData();
+			}
+		}
+
+		private void DoOpen()
+		{
+			if (!ConfirmDiscard())
+			{
+				return;
+			}
+			using (OpenFileDialog dialog = new OpenFileDialog())
+			{
+				dialog.Filter = FILE_FILTER;
+				if (dialog.ShowDialog(this) == DialogResult.OK)
+				{
+					try
+					{
+						OpenData(D, dialog.FileName);
+						filePath = dialog.FileName;
+					}
+					finally
+					{
+						ShowData();
+					}
+				}
+			}
+		}
+
+		private bool DoSave(bool saveAs_)
+		{
+			Validate();
+			if (saveAs_ || filePath.Length == 0)
+			{
+				using (SaveFileDialog dialog = new SaveFileDialog())
+				{
+					dialog.Filter = FILE_FILTER;
+					if (dialog.ShowDialog(this) != DialogResult.OK)
+					{
+						return false;
+					}
+					filePath = dialog.FileName;
+				}
+			}
+			D.Save(filePath);
+			Text = Path.GetFileName(filePath) + " - " + Program.PRODUCTNAME;
+			return true;
+		}
+
+		private const string FILE_FILTER = "データファイル (*.xml)|*.xml|すべてのファイル (*.*)|*.*";
+
+		#endregion
+
+		#region 処理（画面を介さない部分）
+
+		/// <summary>
+		/// 新規データ: empty tables, this edition's management fields, the forms of MenuData.xml and
+		/// their named fields with empty values.
+		/// </summary>
+		public static void NewData(DataManager D)
+		{
+			D.NewData();
+			MainMenuDataSet menuData = ReadMenuData();
+			MenuManager.AddMenuData(menuData.Tables["MainMenu"], D.T.Tables["MainMenu"]);
+			foreach (DataRow row in menuData.Tables["MenuField"].Rows)
+			{
+				D[row["NAME"].ToString()].SS = string.Empty;
+			}
+			D["X_NENBUN"].SS = Program.NEN;
+			D.T.AcceptChanges();
+		}
+
+		/// <summary>
+		/// データファイルを開く
+		/// </summary>
+		public static void OpenData(DataManager D, string path_)
+		{
+			D.Open(path_);
+		}
+
+		/// <summary>
+		/// 帳票IDに対応する再計算クラス
+		/// </summary>
+		public static ICalculate FindCalculate(string formId_)
+		{
+			foreach (Type type in Assembly.GetExecutingAssembly().GetTypes())
+			{
+				if (typeof(ICalculate).IsAssignableFrom(type) && !type.IsAbstract)
+				{
+					ICalculate calculate = (ICalculate)Activator.CreateInstance(type);
+					if (calculate.FormName == formId_)
+					{
+						return calculate;
+					}
+				}
+			}
+			return null;
+		}
+
+		/// <summary>
+		/// 帳票の単一項目名（MenuData.xml の MenuField）
+		/// </summary>
+		public static string[] FormFields(string formId_)
+		{
+			DataRow[] rows = ReadMenuData().Tables["MenuField"].Select("FORMID = '" + formId_.Replace("'", "''") + "'");
+			string[] names = new string[rows.Length];
+			for (int i = 0; i < rows.Length; i++)
+			{
+				names[i] = rows[i]["NAME"].ToString();
+			}
+			return names;
+		}
+
+		private static MainMenuDataSet ReadMenuData()
+		{
+			MainMenuDataSet menuData = new MainMenuDataSet();
+			using (Stream st = Assembly.GetExecutingAssembly().GetManifestResourceStream("Hand.Fendevio.Velnetra.MenuData.xml"))
+			{
+				menuData.ReadXml(new StreamReader(st, Encoding.UTF8));
+			}
+			return menuData;
+		}
+
+		private class MenuItemView
+		{
+			public readonly DataRow Row;
+
+			public MenuItemView(DataRow row_)
+			{
+				Row = row_;
+			}
+
+			public override string ToString()
+			{
+				return Row["TITLE"].ToString();
+			}
+		}
+
+		#endregion
+	}
+}

@@ -1,0 +1,85 @@
+using System.Data;
+using System.IO;
+using Hand.Fendevio.Lambda;
+using Xunit;
+
+namespace Hand.Fendevio.Velnetra.Tests
+{
+	public class DataTests
+	{
+		internal static DataManager NewManager()
+		{
+			DataManager D = new DataManager(new DB(), 2010, "22", "1.0");
+			FormMain.NewData(D);
+			return D;
+		}
+
+		[Fact]
+		public void SavedFileOpensWithItsRowsAndNamedFields()
+		{
+			DataManager D = NewManager();
+			DB.HAITOU1Row row = (DB.HAITOU1Row)D.T.Tables["HAITOU1"].NewRow();
+			row.C23 = 1000m;
+			row["VIEWIDX"] = 1;
+			D.T.Tables["HAITOU1"].Rows.Add(row);
+			D["GHAITO_T_1_1_4"].SS = "7";
+			string path = Path.GetTempFileName();
+			D.Save(path);
+
+			DataManager opened = new DataManager(new DB(), 2010, "22", "1.0");
+			FormMain.OpenData(opened, path);
+			File.Delete(path);
+			Assert.Equal(0, opened.OldT.Tables.Count);
+			Assert.Equal("2010", opened.FileEdition);
+			DB.HAITOU1Row back = (DB.HAITOU1Row)opened.T.Tables["HAITOU1"].Rows[0];
+			Assert.Equal(1000m, back.C23);
+			Assert.Equal(7, opened["GHAITO_T_1_1_4"].I);
+			Assert.False(opened.T.HasChanges());
+		}
+
+		[Fact]
+		public void NewFileOffersTheFormsOfMenuData()
+		{
+			DataManager D = NewManager();
+			DataRow[] menu = D.T.Tables["MainMenu"].Select(string.Empty, "VIEWIDX");
+			Assert.Equal(23, menu.Length);
+			Assert.Equal("HAITOU1", D.T.Tables["MainMenu"].Select("FORMID = 'HAITOU'")[0]["TABLENAME"]);
+			Assert.Equal("22", D["X_NENBUN"].S);
+			Assert.Equal("2010", D["X_Nendo"].S);
+			Assert.Contains("GHAITO_T_3_1_2", FormMain.FormFields("GHAITO"));
+		}
+
+		[Fact]
+		public void NamedFieldHoldsOneValueWhicheverAccessorReadsIt()
+		{
+			DataManager D = NewManager();
+			D["GHAITO_T_3_1_1"].SS = "0.15";
+			Assert.Equal("0.15", D["GHAITO_T_3_1_1"].S);
+			Assert.Equal(0.15m, D["GHAITO_T_3_1_1"].C);
+			D["GOTRAN_T_1_1_1"].C = 380000m;
+			Assert.Equal(380000, D["GOTRAN_T_1_1_1"].I);
+			Assert.Equal("380000", D["GOTRAN_T_1_1_1"].S);
+			Assert.Equal(0, D["DKIHON_T_1_1_2"].I);
+		}
+
+		[Fact]
+		public void OlderEditionOpensIntoOldT()
+		{
+			DataSet old = new DataSet("DB");
+			DataTable fields = old.Tables.Add("DataField");
+			fields.Columns.Add("NAME");
+			fields.Columns.Add("VALUE");
+			fields.Rows.Add("X_Nendo", "2009");
+			fields.Rows.Add("X_Ban", "21");
+			string path = Path.GetTempFileName();
+			old.WriteXml(path, XmlWriteMode.WriteSchema);
+
+			DataManager D = new DataManager(new DB(), 2010, "22", "1.0");
+			D.Open(path);
+			File.Delete(path);
+			Assert.Equal("2009", D.FileEdition);
+			Assert.Equal("21", D.OldT.Tables["DataField"].Rows[1]["VALUE"]);
+			Assert.Equal(0, D.T.Tables["DataField"].Rows.Count);
+		}
+	}
+}
