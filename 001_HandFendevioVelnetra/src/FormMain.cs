@@ -90,7 +90,6 @@ namespace Hand.Fendevio.Velnetra
 			listForms.SelectedIndexChanged += delegate { Run(ShowForm); };
 
 			gridTable = NewGrid();
-			gridTable.DefaultValuesNeeded += gridTable_DefaultValuesNeeded;
 			gridFields = NewGrid();
 			gridFields.AllowUserToAddRows = false;
 			gridFields.AllowUserToDeleteRows = false;
@@ -165,8 +164,16 @@ namespace Hand.Fendevio.Velnetra
 			}
 			currentMenu = item.Row;
 			string table = currentMenu["TABLENAME"].ToString();
+			if (tableView != null)
+			{
+				tableView.Table.TableNewRow -= table_TableNewRow;
+			}
 			tableView = table.Length == 0 ? null : new DataView(D.T.Tables[table], string.Empty, "VIEWIDX", DataViewRowState.CurrentRows);
 			Bind(gridTable, tableView);
+			if (tableView != null)
+			{
+				tableView.Table.TableNewRow += table_TableNewRow;
+			}
 			StringBuilder names = new StringBuilder();
 			foreach (string name in FormFields(currentMenu["FORMID"].ToString()))
 			{
@@ -206,10 +213,11 @@ namespace Hand.Fendevio.Velnetra
 			grid_.DataSource = view_;
 		}
 
-		private void gridTable_DefaultValuesNeeded(object sender, DataGridViewRowEventArgs e)
+		private void table_TableNewRow(object sender, DataTableNewRowEventArgs e)
 		{
-			object max = tableView.Table.Compute("MAX(VIEWIDX)", string.Empty);
-			e.Row.Cells["VIEWIDX"].Value = (max == DBNull.Value ? 0 : Convert.ToInt32(max)) + 1;
+			// A row added in the grid takes the next view index.
+			object max = e.Row.Table.Compute("MAX(VIEWIDX)", string.Empty);
+			e.Row["VIEWIDX"] = (max == DBNull.Value ? 0 : Convert.ToInt32(max)) + 1;
 		}
 
 		private void grid_DataError(object sender, DataGridViewDataErrorEventArgs e)
