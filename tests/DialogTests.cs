@@ -1,4 +1,6 @@
-using System.Data;
+using System;
+using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using Hand.Fendevio.Lambda;
 using Xunit;
@@ -21,11 +23,7 @@ namespace Hand.Fendevio.Velnetra.Tests
 		[Fact]
 		public void PropertyEditOkWritesNenbunAndCancelLeavesIt()
 		{
-			DataSet ds = new DataSet();
-			DataTable fields = ds.Tables.Add(DataField.TABLE);
-			fields.Columns.Add("NAME");
-			fields.Columns.Add("VALUE");
-			DataManager dm = new DataManager(ds, 2010, 22, 1);
+			DataManager dm = new DataManager(new DB(), 2010, 22, 1);
 			dm["X_NENBUN"].SS = "22";
 			foreach (bool ok in new[] { false, true })
 			{
@@ -35,6 +33,53 @@ namespace Hand.Fendevio.Velnetra.Tests
 					Assert.Equal(ok ? DialogResult.OK : DialogResult.Cancel, Run(dlg, "X_NENBUN", 23, ok));
 					Assert.Equal(ok ? 23 : 22, dm["X_NENBUN"].I);
 				}
+			}
+		}
+
+		// ConfigManager reads its file at the first GetInstance only; forgetting the instance makes the
+		// next GetInstance read the file again.
+		private static ConfigManager ReadConfigAgain()
+		{
+			typeof(ConfigManager).GetField("instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+			return ConfigManager.GetInstance();
+		}
+
+		[Fact]
+		public void OptionOkSavesThePrintOrderAndCancelLeavesIt()
+		{
+			// The user's settings file is kept and put back afterwards.
+			string path = Path.Combine(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "Hand.Fendevio"), "ConfigSetting.xml");
+			byte[] kept = File.Exists(path) ? File.ReadAllBytes(path) : null;
+			try
+			{
+				ConfigManager.GetInstance().Setting.VeldariaSetting.PrintOption.SeiriNumber = 2;
+				ConfigManager.GetInstance().Save();
+				foreach (bool ok in new[] { false, true })
+				{
+					using (FormOptionSetting dlg = new FormOptionSetting())
+					{
+						dlg.Shown += delegate
+						{
+							TreeView tree = (TreeView)dlg.Controls.Find("ultraTree1", true)[0];
+							tree.SelectedNode = tree.Nodes.Find("SeiriNumber", true)[0];
+						};
+						Run(dlg, "numericValue", 1, ok);
+						Assert.Equal(ok ? 1 : 2, ConfigManager.GetInstance().Setting.VeldariaSetting.PrintOption.SeiriNumber);
+						Assert.Equal(ok ? 1 : 2, ReadConfigAgain().Setting.VeldariaSetting.PrintOption.SeiriNumber);
+					}
+				}
+			}
+			finally
+			{
+				if (kept == null)
+				{
+					File.Delete(path);
+				}
+				else
+				{
+					File.WriteAllBytes(path, kept);
+				}
+				ReadConfigAgain();
 			}
 		}
 	}
