@@ -7,6 +7,8 @@ using Xunit;
 
 namespace Hand.Fendevio.Velnetra.Tests
 {
+	// Tests that change ConfigManager's setting share this collection, so they do not run side by side.
+	[Collection("ConfigSetting")]
 	public class DialogTests
 	{
 		// Shows the dialog modally, changes one editor once it is up, then presses OK or Cancel.
