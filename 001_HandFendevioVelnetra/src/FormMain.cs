@@ -68,8 +68,8 @@ namespace Hand.Fendevio.Velnetra
 			menuTeisei = new ToolStripMenuItem("電子申告訂正(&T)");
 			menuPrint = new ToolStripMenuItem("印刷(&P)");
 			menuTool = new ToolStripMenuItem("ツール(&T)");
-			menuOption = new ToolStripMenuItem("オプション設定(&O)...");
-			menuProperty = new ToolStripMenuItem("プロパティ(&P)...");
+			menuOption = new ToolStripMenuItem("オプション設定(&O)...", null, delegate { Run(DoOption); });
+			menuProperty = new ToolStripMenuItem("プロパティ(&P)...", null, delegate { Run(DoProperty); });
 			menuNew.ShortcutKeys = Keys.Control | Keys.N;
 			menuOpen.ShortcutKeys = Keys.Control | Keys.O;
 			menuSave.ShortcutKeys = Keys.Control | Keys.S;
@@ -82,7 +82,6 @@ namespace Hand.Fendevio.Velnetra
 			menuKurikoshi.Visible = false;
 			menuData.Visible = false;
 			menuPrint.Visible = false;
-			menuTool.Visible = false;
 
 			listForms = new ListBox();
 			listForms.Dock = DockStyle.Fill;
@@ -327,6 +326,26 @@ namespace Hand.Fendevio.Velnetra
 			D.Save(filePath);
 			Text = Path.GetFileName(filePath) + " - " + Program.PRODUCTNAME;
 			return true;
+		}
+
+		private void DoOption()
+		{
+			using (FormOptionSetting dialog = new FormOptionSetting())
+			{
+				dialog.ShowDialog(this);
+			}
+		}
+
+		private void DoProperty()
+		{
+			using (DialogPropertyEdit dialog = new DialogPropertyEdit())
+			{
+				dialog.DataManager = D;
+				if (dialog.ShowDialog(this) == DialogResult.OK)
+				{
+					ShowForm();
+				}
+			}
 		}
 
 		private const string FILE_FILTER = "データファイル (*.xml)|*.xml|すべてのファイル (*.*)|*.*";
