@@ -6,6 +6,7 @@ using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using Hand.Fendevio.Lambda;
+using Hand.Fendevio.Lambda.Print;
 
 namespace Hand.Fendevio.Velnetra
 {
@@ -81,7 +82,6 @@ namespace Hand.Fendevio.Velnetra
 			// Each menu item is shown once its part is joined below.
 			menuKurikoshi.Visible = false;
 			menuData.Visible = false;
-			menuPrint.Visible = false;
 
 			listForms = new ListBox();
 			listForms.Dock = DockStyle.Fill;
@@ -184,6 +184,16 @@ namespace Hand.Fendevio.Velnetra
 			}
 			fieldView = names.Length == 0 ? null : new DataView(D.T.Tables[DataField.TABLE], "NAME IN (" + names + ")", "NAME", DataViewRowState.CurrentRows);
 			Bind(gridFields, fieldView);
+			menuPrint.DropDownItems.Clear();
+			string[] printClasses = currentMenu["PRINTCLASS"].ToString().Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
+			string[] printIds = currentMenu["PRINTID"].ToString().Split(',');
+			for (int i = 0; i < printClasses.Length; i++)
+			{
+				string printClass = printClasses[i];
+				string printId = printIds[i];
+				menuPrint.DropDownItems.Add("印刷プレビュー（" + printId + "）...", null, delegate { Run(delegate { DoPrint(printClass, printId); }); });
+			}
+			menuPrint.Visible = printClasses.Length > 0;
 			splitRight.Panel1Collapsed = tableView == null;
 			splitRight.Panel2Collapsed = fieldView == null;
 		}
@@ -206,6 +216,8 @@ namespace Hand.Fendevio.Velnetra
 				c.HeaderText = column.ColumnName;
 				c.FillWeight = 1;
 				c.Width = view_.Table.TableName == DataField.TABLE ? 240 : 100;
+				// Rows stay in view index order, the order the print classes number them in.
+				c.SortMode = DataGridViewColumnSortMode.NotSortable;
 				c.ReadOnly = view_.Table.TableName == DataField.TABLE && column.ColumnName == "NAME";
 				grid_.Columns.Add(c);
 			}
@@ -247,6 +259,41 @@ namespace Hand.Fendevio.Velnetra
 				calculate.Calculate(D, EventArgs.Empty);
 				gridTable.Invalidate();
 				gridFields.Invalidate();
+			}
+		}
+
+		/// <summary>
+		/// 印刷プレビュー: the rows selected in the grid, or else the current row's view index.
+		/// </summary>
+		private void DoPrint(string printClass_, string printId_)
+		{
+			Recalculate();
+			PrintClass print = CreatePrintClass(D, printClass_, printId_);
+			if (gridTable.SelectedRows.Count > 0)
+			{
+				bool[] items = new bool[tableView.Count];
+				foreach (DataGridViewRow row in gridTable.SelectedRows)
+				{
+					if (row.Index < items.Length)
+					{
+						items[row.Index] = true;
+					}
+				}
+				print.SetSelectedItems(items);
+			}
+			else if (gridTable.CurrentRow != null && gridTable.CurrentRow.Index < tableView.Count)
+			{
+				print.SetSelectedItems((int)tableView[gridTable.CurrentRow.Index]["VIEWIDX"]);
+			}
+			else
+			{
+				print.SetSelectedItems(new bool[0]);
+			}
+			using (PrintPreviewDialog dialog = new PrintPreviewDialog())
+			{
+				dialog.Document = print.GetPrintDocument();
+				dialog.WindowState = FormWindowState.Maximized;
+				dialog.ShowDialog(this);
 			}
 		}
 
@@ -396,6 +443,15 @@ namespace Hand.Fendevio.Velnetra
 				}
 			}
 			return null;
+		}
+
+		/// <summary>
+		/// 帳票の印刷クラス（MainMenu の PRINTCLASS と PRINTID）
+		/// </summary>
+		public static PrintClass CreatePrintClass(DataManager D, string printClass_, string printId_)
+		{
+			Type type = typeof(FormMain).Assembly.GetType("Hand.Fendevio.Velnetra." + printClass_, true);
+			return (PrintClass)Activator.CreateInstance(type, printId_, D);
 		}
 
 		/// <summary>
