@@ -29,8 +29,7 @@ namespace Hand.Fendevio.Velnetra.Tests
 
 		private PrintClass NewPrint(string class_, string id_)
 		{
-			Type type = typeof(DB).Assembly.GetType("Hand.Fendevio.Velnetra." + class_);
-			return (PrintClass)Activator.CreateInstance(type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object[] { id_, D }, null);
+			return FormMain.CreatePrintClass(D, class_, id_);
 		}
 
 		private static List<DrawClass> Draws(PrintClass print_)
