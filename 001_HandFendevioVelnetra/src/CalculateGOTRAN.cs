@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 
-using DB = Hand.Common.Database.Database;
 using Hand.Fendevio.Lambda;
 
 
