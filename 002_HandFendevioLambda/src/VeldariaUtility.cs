@@ -61,9 +61,9 @@ namespace Hand.Fendevio.Lambda
 			if (kyuyo_ < 1622000m) return 970000m;
 			if (kyuyo_ < 1624000m) return 972000m;
 			if (kyuyo_ < 1628000m) return 974000m;
-			if (kyuyo_ < 1800000m) return a * 0.6m;
-			if (kyuyo_ < 3600000m) return a * 0.7m - 180000m;
-			if (kyuyo_ < 6600000m) return a * 0.8m - 540000m;
+			if (kyuyo_ < 1800000m) return decimal.Truncate(a * 0.6m);
+			if (kyuyo_ < 3600000m) return decimal.Truncate(a * 0.7m) - 180000m;
+			if (kyuyo_ < 6600000m) return decimal.Truncate(a * 0.8m) - 540000m;
 			if (kyuyo_ < 10000000m) return decimal.Truncate(kyuyo_ * 0.9m) - 1200000m;
 			return decimal.Truncate(kyuyo_ * 0.95m) - 1700000m;
 		}
