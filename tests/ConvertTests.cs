@@ -86,9 +86,6 @@ namespace Hand.Fendevio.Velnetra.Tests
 			D["X_ELTAX"].SS = "1";
 			ConvertMain.New_Henkan(D);
 			Assert.Equal("", syain["C23"]);
-			D["X_ELTAX"].SS = "0";
-			ConvertMain.New_Henkan(D);
-			Assert.Equal("○", syain["C23"]);
 			Assert.Equal("2010", D["X_Nendo"].S);
 			Assert.Equal("22", D["X_Ban"].S);
 			Assert.Equal("1.0", D["X_Version"].S);
@@ -101,6 +98,10 @@ namespace Hand.Fendevio.Velnetra.Tests
 			Assert.Equal("", hikyju["C174"]);
 			Assert.Equal(0, Convert.ToInt32(haitou["C19"]));
 			Assert.Equal(0, Convert.ToInt32(haitou["C131"]) + Convert.ToInt32(haitou["C134"]) + Convert.ToInt32(haitou["C137"]));
+			// The mark is taken only while X_ELTAX is 0.
+			D["X_ELTAX"].SS = "0";
+			ConvertMain.New_Henkan(D);
+			Assert.Equal("○", syain["C23"]);
 		}
 
 		[Fact]
@@ -110,6 +111,7 @@ namespace Hand.Fendevio.Velnetra.Tests
 			ConvertMain.Open(D);
 			D["GOTRAN_T_1_1_1"].C = 500m;
 			DataRow kobetu5 = AddRow(D, "KOBETU5", "VIEWIDX", 1, "C1005", 3000000m, "C1036", "住");
+			DataRow kobetu6 = AddRow(D, "KOBETU6", "VIEWIDX", 1, "C1070", 5000m, "A_C1070", 3, "C1063", "12");
 			ConvertMain.Kurikoshi(D);
 			Assert.Equal("22", D["X_Ban"].S);
 			Assert.Equal("HIKOUSEI", D["X_STATUS"].S);
@@ -122,6 +124,9 @@ namespace Hand.Fendevio.Velnetra.Tests
 			Assert.Equal(0m, Dec(kobetu5, "C1005"));
 			Assert.Equal("住　一般の住宅借入金等特別控除の場合(増改築を含む)", kobetu5["C1036"]);
 			Assert.Equal("山田花子", D.T.Tables["KOBETU2"].Rows[0]["C421"]);
+			Assert.Equal(0m, Dec(kobetu6, "C1070"));
+			Assert.Equal(0, Convert.ToInt32(kobetu6["A_C1070"]));
+			Assert.Equal("12", kobetu6["C1063"].ToString());
 		}
 
 		[Fact]

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Reflection;
 using Hand.Fendevio.Lambda;
 
 namespace Hand.Fendevio.Velnetra.Tests
@@ -35,28 +34,11 @@ namespace Hand.Fendevio.Velnetra.Tests
 		}
 
 		/// <summary>
-		/// The calculator the main window runs for a form: the ICalculate of the program whose
-		/// FormName is the form id (the lookup of FormMain.FindCalculate).
+		/// Runs the calculator the main window runs for a form.
 		/// </summary>
-		public static ICalculate FindCalculate(string formId_)
-		{
-			foreach (Type type in typeof(DB).Assembly.GetTypes())
-			{
-				if (typeof(ICalculate).IsAssignableFrom(type) && !type.IsAbstract)
-				{
-					ICalculate calculate = (ICalculate)Activator.CreateInstance(type);
-					if (calculate.FormName == formId_)
-					{
-						return calculate;
-					}
-				}
-			}
-			return null;
-		}
-
 		public static void Calculate(DataManager D, string formId_)
 		{
-			FindCalculate(formId_).Calculate(D, EventArgs.Empty);
+			FormMain.FindCalculate(formId_).Calculate(D, EventArgs.Empty);
 		}
 	}
 }

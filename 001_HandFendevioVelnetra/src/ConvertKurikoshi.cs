@@ -23,9 +23,8 @@ namespace Hand.Fendevio.Velnetra
 			{ "KOBETU6", "C1066-1068 C1070 C1076 C1087-1094 C1117 C1118 C1123 C1124 C1126-1128 C1134-1136 C1142-1144 C1147 C1152" } };
 
 		/// <summary>
-		/// 繰越: the file goes on to the next 年分. The amounts of the finished year are cleared (with
-		/// their attribute, so a value the user kept is filled again), the slips are new ones again,
-		/// and people, addresses, codes and settings stay.
+		/// 繰越: the file goes on to the next 年分. The amounts of the finished year are cleared, the
+		/// slips are new ones again, and people, addresses, codes and settings stay.
 		/// </summary>
 		public static void Execute(DataManager D)
 		{
@@ -42,7 +41,6 @@ namespace Hand.Fendevio.Velnetra
 					for (int c = int.Parse(range[0]); c <= int.Parse(range[range.Length - 1]); c++)
 					{
 						Clear(T1, "C" + c);
-						Clear(T1, "A_C" + c);
 					}
 				}
 			}
@@ -54,13 +52,15 @@ namespace Hand.Fendevio.Velnetra
 
 		private static void Clear(DataTable T1, string column_)
 		{
-			if (!T1.Columns.Contains(column_))
-			{
-				return;
-			}
+			string attribute = "A_" + column_;
 			foreach (DataRow R in T1.Rows)
 			{
 				R[column_] = T1.Columns[column_].DefaultValue;
+				// A value the user kept (attribute 3) is cleared too, so it is no longer kept.
+				if (T1.Columns.Contains(attribute) && Convert.ToInt32(R[attribute]) == 3)
+				{
+					R[attribute] = T1.Columns[attribute].DefaultValue;
+				}
 			}
 		}
 	}

@@ -85,8 +85,8 @@ namespace Hand.Fendevio.Lambda
 			{
 				return -1;
 			}
-			int age = gengoYear[3] + nenbun_ - 1 - birthYear + (month_ == 1 && day_ == 1 ? 1 : 0);
-			return age < 0 ? -1 : age;
+			int year = gengoYear[3] + nenbun_ - 1;
+			return birthYear > year ? -1 : year - birthYear + (month_ == 1 && day_ == 1 ? 1 : 0);
 		}
 
 		/// <summary>
