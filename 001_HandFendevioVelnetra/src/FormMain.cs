@@ -62,11 +62,11 @@ namespace Hand.Fendevio.Velnetra
 			menuOpen = new ToolStripMenuItem("開く(&O)...", null, delegate { Run(DoOpen); });
 			menuSave = new ToolStripMenuItem("上書き保存(&S)", null, delegate { Run(delegate { DoSave(false); }); });
 			menuSaveAs = new ToolStripMenuItem("名前を付けて保存(&A)...", null, delegate { Run(delegate { DoSave(true); }); });
-			menuKurikoshi = new ToolStripMenuItem("前年データの繰越(&K)...");
+			menuKurikoshi = new ToolStripMenuItem("前年データの繰越(&K)...", null, delegate { Run(DoKurikoshi); });
 			menuExit = new ToolStripMenuItem("終了(&X)", null, delegate { Close(); });
 			menuData = new ToolStripMenuItem("データ(&D)");
-			menuHenkan = new ToolStripMenuItem("リフレッシュ・集計(&R)");
-			menuTeisei = new ToolStripMenuItem("電子申告訂正(&T)");
+			menuHenkan = new ToolStripMenuItem("リフレッシュ・集計(&R)", null, delegate { Run(delegate { RunConvert(ConvertMain.New_Henkan); }); });
+			menuTeisei = new ToolStripMenuItem("電子申告訂正(&T)", null, delegate { Run(delegate { RunConvert(ConvertMain.DenshiTeisei); }); });
 			menuPrint = new ToolStripMenuItem("印刷(&P)");
 			menuTool = new ToolStripMenuItem("ツール(&T)");
 			menuOption = new ToolStripMenuItem("オプション設定(&O)...", null, delegate { Run(DoOption); });
@@ -79,9 +79,6 @@ namespace Hand.Fendevio.Velnetra
 			menuData.DropDownItems.AddRange(new ToolStripItem[] { menuHenkan, menuTeisei });
 			menuTool.DropDownItems.AddRange(new ToolStripItem[] { menuOption, menuProperty });
 			menuStrip1.Items.AddRange(new ToolStripItem[] { menuFile, menuData, menuPrint, menuTool });
-			// Each menu item is shown once its part is joined below.
-			menuKurikoshi.Visible = false;
-			menuData.Visible = false;
 
 			listForms = new ListBox();
 			listForms.Dock = DockStyle.Fill;
@@ -344,8 +341,14 @@ namespace Hand.Fendevio.Velnetra
 				{
 					try
 					{
+						filePath = string.Empty;
 						OpenData(D, dialog.FileName);
 						filePath = dialog.FileName;
+					}
+					catch
+					{
+						NewData(D);
+						throw;
 					}
 					finally
 					{
@@ -353,6 +356,50 @@ namespace Hand.Fendevio.Velnetra
 					}
 				}
 			}
+		}
+
+		/// <summary>
+		/// 前年データの繰越: the previous year's file is opened, converted and carried over, then
+		/// saved as this year's file.
+		/// </summary>
+		private void DoKurikoshi()
+		{
+			if (!ConfirmDiscard())
+			{
+				return;
+			}
+			using (OpenFileDialog dialog = new OpenFileDialog())
+			{
+				dialog.Filter = FILE_FILTER;
+				dialog.Title = "前年データの選択";
+				if (dialog.ShowDialog(this) != DialogResult.OK)
+				{
+					return;
+				}
+				try
+				{
+					OpenData(D, dialog.FileName);
+					ConvertMain.Kurikoshi(D);
+					filePath = string.Empty;
+					DoSave(true);
+				}
+				catch
+				{
+					NewData(D);
+					throw;
+				}
+				finally
+				{
+					ShowData();
+				}
+			}
+		}
+
+		private void RunConvert(Action<DataManager> convert_)
+		{
+			Validate();
+			convert_(D);
+			ShowForm();
 		}
 
 		private bool DoSave(bool saveAs_)
@@ -424,6 +471,7 @@ namespace Hand.Fendevio.Velnetra
 		public static void OpenData(DataManager D, string path_)
 		{
 			D.Open(path_);
+			ConvertMain.Open(D);
 		}
 
 		/// <summary>
