@@ -188,7 +188,8 @@ namespace Hand.Fendevio.Velnetra
 			{
 				string printClass = printClasses[i];
 				string printId = printIds[i];
-				menuPrint.DropDownItems.Add("印刷プレビュー（" + printId + "）...", null, delegate { Run(delegate { DoPrint(printClass, printId); }); });
+				menuPrint.DropDownItems.Add("印刷プレビュー（" + printId + "）...", null, delegate { Run(delegate { DoPrint(printClass, printId, true); }); });
+				menuPrint.DropDownItems.Add("印刷（" + printId + "）...", null, delegate { Run(delegate { DoPrint(printClass, printId, false); }); });
 			}
 			menuPrint.Visible = printClasses.Length > 0;
 			splitRight.Panel1Collapsed = tableView == null;
@@ -260,9 +261,9 @@ namespace Hand.Fendevio.Velnetra
 		}
 
 		/// <summary>
-		/// 印刷プレビュー: the rows selected in the grid, or else the current row's view index.
+		/// 印刷プレビュー／印刷: the rows selected in the grid, or else the current row's view index.
 		/// </summary>
-		private void DoPrint(string printClass_, string printId_)
+		private void DoPrint(string printClass_, string printId_, bool preview_)
 		{
 			Recalculate();
 			PrintClass print = CreatePrintClass(D, printClass_, printId_);
@@ -286,11 +287,24 @@ namespace Hand.Fendevio.Velnetra
 			{
 				print.SetSelectedItems(new bool[0]);
 			}
-			using (PrintPreviewDialog dialog = new PrintPreviewDialog())
+			if (preview_)
+			{
+				using (PrintPreviewDialog dialog = new PrintPreviewDialog())
+				{
+					dialog.Document = print.GetPrintDocument();
+					dialog.WindowState = FormWindowState.Maximized;
+					dialog.ShowDialog(this);
+				}
+				return;
+			}
+			using (PrintDialog dialog = new PrintDialog())
 			{
 				dialog.Document = print.GetPrintDocument();
-				dialog.WindowState = FormWindowState.Maximized;
-				dialog.ShowDialog(this);
+				dialog.UseEXDialog = true;
+				if (dialog.ShowDialog(this) == DialogResult.OK)
+				{
+					dialog.Document.Print();
+				}
 			}
 		}
 
