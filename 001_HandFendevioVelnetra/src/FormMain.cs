@@ -19,6 +19,8 @@ namespace Hand.Fendevio.Velnetra
 	{
 		private DataManager D;
 		private string filePath = string.Empty;
+		// 未保存の変更あり (set by edits, conversions and the property dialog)
+		private bool modified;
 		private DataRow currentMenu;
 		private DataView tableView;
 		private DataView fieldView;
@@ -118,7 +120,8 @@ namespace Hand.Fendevio.Velnetra
 			grid.AutoGenerateColumns = false;
 			grid.DataError += grid_DataError;
 			grid.CellEndEdit += delegate { BeginInvoke(new MethodInvoker(delegate { Run(Recalculate); })); };
-			grid.UserDeletedRow += delegate { Run(Recalculate); };
+			grid.CellValueChanged += delegate { modified = true; };
+			grid.UserDeletedRow += delegate { modified = true; Run(Recalculate); };
 			return grid;
 		}
 
@@ -136,6 +139,7 @@ namespace Hand.Fendevio.Velnetra
 
 		private void ShowData()
 		{
+			modified = false;
 			Text = (filePath.Length == 0 ? "(新規)" : Path.GetFileName(filePath)) + " - " + Program.PRODUCTNAME;
 			listForms.Items.Clear();
 			foreach (DataRow row in D.T.Tables["MainMenu"].Select(string.Empty, "VIEWIDX"))
@@ -324,7 +328,7 @@ namespace Hand.Fendevio.Velnetra
 		private bool ConfirmDiscard()
 		{
 			Validate();
-			if (!D.T.HasChanges())
+			if (!modified)
 			{
 				return true;
 			}
@@ -392,10 +396,9 @@ namespace Hand.Fendevio.Velnetra
 				}
 				try
 				{
+					filePath = string.Empty;
 					OpenData(D, dialog.FileName);
 					ConvertMain.Kurikoshi(D);
-					filePath = string.Empty;
-					DoSave(true);
 				}
 				catch
 				{
@@ -407,12 +410,14 @@ namespace Hand.Fendevio.Velnetra
 					ShowData();
 				}
 			}
+			modified = !DoSave(true);
 		}
 
 		private void RunConvert(Action<DataManager> convert_)
 		{
 			Validate();
 			convert_(D);
+			modified = true;
 			ShowForm();
 		}
 
@@ -432,6 +437,7 @@ namespace Hand.Fendevio.Velnetra
 				}
 			}
 			D.Save(filePath);
+			modified = false;
 			Text = Path.GetFileName(filePath) + " - " + Program.PRODUCTNAME;
 			return true;
 		}
@@ -451,6 +457,7 @@ namespace Hand.Fendevio.Velnetra
 				dialog.DataManager = D;
 				if (dialog.ShowDialog(this) == DialogResult.OK)
 				{
+					modified = true;
 					ShowForm();
 				}
 			}
