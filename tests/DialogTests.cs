@@ -3,6 +3,7 @@ using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using Hand.Fendevio.Lambda;
+using Hand.Fendevio.Lambda.Print;
 using Xunit;
 
 namespace Hand.Fendevio.Velnetra.Tests
@@ -46,6 +47,18 @@ namespace Hand.Fendevio.Velnetra.Tests
 			return ConfigManager.GetInstance();
 		}
 
+		// The withholding ledger's PRINT_NUMBER (null when not printed): KOBETU6.C1063 under SeiriNumber 1.
+		private static string LedgerNumber()
+		{
+			DataManager D = TestData.NewManager();
+			TestData.AddEmployee(D, 1, "甲");
+			D.T.Tables["KOBETU6"].Rows[0]["C1063"] = "A-1";
+			PrintClass print = FormMain.CreatePrintClass(D, "PrintKGENBO", "KGENBO");
+			print.SetSelectedItems(1);
+			OutRecClass number = TestData.Page(print).Find(o => o.FieldName.ToString() == "PRINT_NUMBER");
+			return number.IsPrint ? number.Text[0] : null;
+		}
+
 		[Fact]
 		public void OptionOkSavesThePrintOrderAndCancelLeavesIt()
 		{
@@ -68,6 +81,7 @@ namespace Hand.Fendevio.Velnetra.Tests
 						Run(dlg, "numericValue", 1, ok);
 						Assert.Equal(ok ? 1 : 2, ConfigManager.GetInstance().Setting.VeldariaSetting.PrintOption.SeiriNumber);
 						Assert.Equal(ok ? 1 : 2, ReadConfigAgain().Setting.VeldariaSetting.PrintOption.SeiriNumber);
+						Assert.Equal(ok ? "A-1" : null, LedgerNumber());
 					}
 				}
 			}

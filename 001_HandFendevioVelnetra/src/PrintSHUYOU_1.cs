@@ -3,7 +3,6 @@ using System.Data;
 
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Print;
-using Hand.Fendevio.Mydll;
 
 namespace Hand.Fendevio.Velnetra
 {

@@ -154,7 +154,8 @@ namespace Hand.Fendevio.Lambda.Print
 		/// １ページを描画（単位 mm）
 		/// Text is drawn as a filled outline, so it is placed in mm like any shape (Mono's DrawString
 		/// does not follow Graphics.PageUnit); the font's Size is the em height in mm. The outline is
-		/// made 100 times larger and scaled down, so small glyphs keep their shape.
+		/// made 100 times larger and scaled down, so small glyphs keep their shape. A line break inside
+		/// a text (MojiLineChanges) starts a new line like the next element of Text.
 		/// </summary>
 		internal void DrawPage(Graphics g_, int pageNo_)
 		{
@@ -162,7 +163,8 @@ namespace Hand.Fendevio.Lambda.Print
 			g_.SmoothingMode = SmoothingMode.AntiAlias;
 			foreach (OutRecClass o in GetPageRecords(pageNo_))
 			{
-				for (int i = 0; o.IsPrint && i < o.Text.Length; i++)
+				string[] lines = string.Join("\n", o.Text).Replace("\r", string.Empty).Split('\n');
+				for (int i = 0; o.IsPrint && i < lines.Length; i++)
 				{
 					using (GraphicsPath path = new GraphicsPath())
 					{
@@ -170,7 +172,7 @@ namespace Hand.Fendevio.Lambda.Print
 						format.Alignment = o.OutFormat.Width > 0 ? StringAlignment.Far : StringAlignment.Near;
 						float size = o.Font.Size * 100;
 						RectangleF box = new RectangleF(o.OutFormat.X * 100, o.OutFormat.Y * 100 + i * size * 1.2f, o.OutFormat.Width > 0 ? o.OutFormat.Width * 100 : 50000, size * 2);
-						path.AddString((o.IsMinus && i == 0 ? "△" : string.Empty) + o.Text[i], o.Font.FontFamily, (int)o.Font.Style, size, box, format);
+						path.AddString((o.IsMinus && i == 0 ? "△" : string.Empty) + lines[i], o.Font.FontFamily, (int)o.Font.Style, size, box, format);
 						path.Transform(new Matrix(0.01f, 0, 0, 0.01f, 0, 0));
 						g_.FillPath(Brushes.Black, path);
 					}
