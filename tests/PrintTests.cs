@@ -134,6 +134,25 @@ namespace Hand.Fendevio.Velnetra.Tests
 		}
 
 		[Fact]
+		public void YzriukAndAssennPrintTheChosenRecipient()
+		{
+			AddRow("YZRIUK1", "VIEWIDX", 1, "C13", "A", "C98", 1234567m);
+			AddRow("YZRIUK1", "VIEWIDX", 2, "C13", "B", "C98", 5m);
+			PrintClass print = NewPrint("PrintYZRIUK", "YZRIUK");
+			print.SetSelectedItems(2);
+			Assert.Equal("B", Field(print, "YZRIUK_D_1_C13").Text[0]);
+			AddRow("ASSENN1", "VIEWIDX", 1, "C2", "C");
+			D["X_TYOSYUGIMUSYANM"].SS = "D";
+			print = NewPrint("PrintASSENN", "ASSENN");
+			print.SetSelectedItems(new bool[] { true });
+			Assert.Equal("C", Field(print, "ASSENN_D_1_C2").Text[0]);
+			Assert.Equal("D", Field(print, "X_TYOSYUGIMUSYANM").Text[0]);
+			print = NewPrint("PrintYZRIUK", "YZRIUK");
+			print.SetSelectedItems(new bool[] { true, false });
+			Assert.Equal("1,234,567", Field(print, "YZRIUK_D_1_C98").Text[0]);
+		}
+
+		[Fact]
 		public void PagesAreRenderedAndNothingWithoutRows()
 		{
 			PrintClass print = NewPrint("PrintHAITOU", "HAITOU");
