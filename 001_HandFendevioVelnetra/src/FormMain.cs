@@ -183,7 +183,7 @@ namespace Hand.Fendevio.Velnetra
 				}
 				names.Append(names.Length == 0 ? "'" : ",'").Append(name).Append("'");
 			}
-			fieldView = names.Length == 0 ? null : new DataView(D.T.Tables[DataField.TABLE], "NAME IN (" + names + ")", "NAME", DataViewRowState.CurrentRows);
+			fieldView = names.Length == 0 ? null : new DataView(D.T.Tables[DataField.TABLE], "NAME IN (" + names + ")", string.Empty, DataViewRowState.CurrentRows);
 			Bind(gridFields, fieldView);
 			menuPrint.DropDownItems.Clear();
 			string[] printClasses = currentMenu["PRINTCLASS"].ToString().Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
