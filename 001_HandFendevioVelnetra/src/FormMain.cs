@@ -61,10 +61,10 @@ namespace Hand.Fendevio.Velnetra
 			menuStrip1 = new MenuStrip();
 			menuFile = new ToolStripMenuItem("ファイル(&F)");
 			menuNew = new ToolStripMenuItem("新規作成(&N)", null, delegate { Run(DoNew); });
-			menuOpen = new ToolStripMenuItem("開く(&O)...", null, delegate { Run(DoOpen); });
+			menuOpen = new ToolStripMenuItem("開く(&O)...", null, delegate { Run(delegate { DoOpen(false); }); });
 			menuSave = new ToolStripMenuItem("上書き保存(&S)", null, delegate { Run(delegate { DoSave(false); }); });
 			menuSaveAs = new ToolStripMenuItem("名前を付けて保存(&A)...", null, delegate { Run(delegate { DoSave(true); }); });
-			menuKurikoshi = new ToolStripMenuItem("前年データの繰越(&K)...", null, delegate { Run(DoKurikoshi); });
+			menuKurikoshi = new ToolStripMenuItem("前年データの繰越(&K)...", null, delegate { Run(delegate { DoOpen(true); }); });
 			menuExit = new ToolStripMenuItem("終了(&X)", null, delegate { Close(); });
 			menuData = new ToolStripMenuItem("データ(&D)");
 			menuHenkan = new ToolStripMenuItem("リフレッシュ・集計(&R)", null, delegate { Run(delegate { RunConvert(ConvertMain.New_Henkan); }); });
@@ -140,7 +140,7 @@ namespace Hand.Fendevio.Velnetra
 		private void ShowData()
 		{
 			modified = false;
-			Text = (filePath.Length == 0 ? "(新規)" : Path.GetFileName(filePath)) + " - " + Program.PRODUCTNAME;
+			ShowTitle();
 			listForms.Items.Clear();
 			foreach (DataRow row in D.T.Tables["MainMenu"].Select(string.Empty, "VIEWIDX"))
 			{
@@ -153,6 +153,11 @@ namespace Hand.Fendevio.Velnetra
 			{
 				listForms.SelectedIndex = 0;
 			}
+		}
+
+		private void ShowTitle()
+		{
+			Text = (filePath.Length == 0 ? "(新規)" : Path.GetFileName(filePath)) + " - " + Program.PRODUCTNAME;
 		}
 
 		private void ShowForm()
@@ -346,41 +351,11 @@ namespace Hand.Fendevio.Velnetra
 			}
 		}
 
-		private void DoOpen()
-		{
-			if (!ConfirmDiscard())
-			{
-				return;
-			}
-			using (OpenFileDialog dialog = new OpenFileDialog())
-			{
-				dialog.Filter = FILE_FILTER;
-				if (dialog.ShowDialog(this) == DialogResult.OK)
-				{
-					try
-					{
-						filePath = string.Empty;
-						OpenData(D, dialog.FileName);
-						filePath = dialog.FileName;
-					}
-					catch
-					{
-						NewData(D);
-						throw;
-					}
-					finally
-					{
-						ShowData();
-					}
-				}
-			}
-		}
-
 		/// <summary>
-		/// 前年データの繰越: the previous year's file is opened, converted and carried over, then
-		/// saved as this year's file.
+		/// 開く / 前年データの繰越: the file is opened and converted; a previous year's file
+		/// (kurikoshi_) is then carried over and saved as this year's file.
 		/// </summary>
-		private void DoKurikoshi()
+		private void DoOpen(bool kurikoshi_)
 		{
 			if (!ConfirmDiscard())
 			{
@@ -389,7 +364,10 @@ namespace Hand.Fendevio.Velnetra
 			using (OpenFileDialog dialog = new OpenFileDialog())
 			{
 				dialog.Filter = FILE_FILTER;
-				dialog.Title = "前年データの選択";
+				if (kurikoshi_)
+				{
+					dialog.Title = "前年データの選択";
+				}
 				if (dialog.ShowDialog(this) != DialogResult.OK)
 				{
 					return;
@@ -398,7 +376,14 @@ namespace Hand.Fendevio.Velnetra
 				{
 					filePath = string.Empty;
 					OpenData(D, dialog.FileName);
-					ConvertMain.Kurikoshi(D);
+					if (kurikoshi_)
+					{
+						ConvertMain.Kurikoshi(D);
+					}
+					else
+					{
+						filePath = dialog.FileName;
+					}
 				}
 				catch
 				{
@@ -410,7 +395,10 @@ namespace Hand.Fendevio.Velnetra
 					ShowData();
 				}
 			}
-			modified = !DoSave(true);
+			if (kurikoshi_)
+			{
+				modified = !DoSave(true);
+			}
 		}
 
 		private void RunConvert(Action<DataManager> convert_)
@@ -438,7 +426,7 @@ namespace Hand.Fendevio.Velnetra
 			}
 			D.Save(filePath);
 			modified = false;
-			Text = Path.GetFileName(filePath) + " - " + Program.PRODUCTNAME;
+			ShowTitle();
 			return true;
 		}
 
@@ -476,9 +464,8 @@ namespace Hand.Fendevio.Velnetra
 		public static void NewData(DataManager D)
 		{
 			D.NewData();
-			MainMenuDataSet menuData = ReadMenuData();
-			MenuManager.AddMenuData(menuData.Tables["MainMenu"], D.T.Tables["MainMenu"]);
-			foreach (DataRow row in menuData.Tables["MenuField"].Rows)
+			MenuManager.AddMenuData(ReadMenuData().Tables["MainMenu"], D.T.Tables["MainMenu"]);
+			foreach (DataRow row in ReadMenuData().Tables["MenuField"].Rows)
 			{
 				D[row["NAME"].ToString()].SS = string.Empty;
 			}
@@ -537,14 +524,21 @@ namespace Hand.Fendevio.Velnetra
 			return names;
 		}
 
+		// MenuData.xml, read once
+		private static MainMenuDataSet menuDataSet;
+
 		private static MainMenuDataSet ReadMenuData()
 		{
-			MainMenuDataSet menuData = new MainMenuDataSet();
-			using (Stream st = Assembly.GetExecutingAssembly().GetManifestResourceStream("Hand.Fendevio.Velnetra.MenuData.xml"))
+			if (menuDataSet == null)
 			{
-				menuData.ReadXml(new StreamReader(st, Encoding.UTF8));
+				MainMenuDataSet read = new MainMenuDataSet();
+				using (Stream st = Assembly.GetExecutingAssembly().GetManifestResourceStream("Hand.Fendevio.Velnetra.MenuData.xml"))
+				{
+					read.ReadXml(new StreamReader(st, Encoding.UTF8));
+				}
+				menuDataSet = read;
 			}
-			return menuData;
+			return menuDataSet;
 		}
 
 		private class MenuItemView
