@@ -9,7 +9,7 @@ namespace Hand.Fendevio.Velnetra.Tests
 	{
 		internal static DataManager NewManager()
 		{
-			DataManager D = new DataManager(new DB(), 2010, "22", "1.0");
+			DataManager D = TestData.NewManager();
 			FormMain.NewData(D);
 			return D;
 		}
@@ -65,18 +65,7 @@ namespace Hand.Fendevio.Velnetra.Tests
 		[Fact]
 		public void OlderEditionOpensIntoOldT()
 		{
-			DataSet old = new DataSet("DB");
-			DataTable fields = old.Tables.Add("DataField");
-			fields.Columns.Add("NAME");
-			fields.Columns.Add("VALUE");
-			fields.Rows.Add("X_Nendo", "2009");
-			fields.Rows.Add("X_Ban", "21");
-			string path = Path.GetTempFileName();
-			old.WriteXml(path, XmlWriteMode.WriteSchema);
-
-			DataManager D = new DataManager(new DB(), 2010, "22", "1.0");
-			D.Open(path);
-			File.Delete(path);
+			DataManager D = TestData.OpenOldFile(250m);
 			Assert.Equal("2009", D.FileEdition);
 			Assert.Equal("21", D.OldT.Tables["DataField"].Rows[1]["VALUE"]);
 			Assert.Equal(0, D.T.Tables["DataField"].Rows.Count);

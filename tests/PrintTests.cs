@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing.Printing;
-using System.Reflection;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Print;
 using Xunit;
@@ -18,13 +17,7 @@ namespace Hand.Fendevio.Velnetra.Tests
 
 		private DataRow AddRow(string table_, params object[] values_)
 		{
-			DataRow row = D.T.Tables[table_].NewRow();
-			for (int i = 0; i < values_.Length; i += 2)
-			{
-				row[(string)values_[i]] = values_[i + 1];
-			}
-			D.T.Tables[table_].Rows.Add(row);
-			return row;
+			return TestData.AddRow(D, table_, values_);
 		}
 
 		private PrintClass NewPrint(string class_, string id_)
@@ -32,14 +25,9 @@ namespace Hand.Fendevio.Velnetra.Tests
 			return FormMain.CreatePrintClass(D, class_, id_);
 		}
 
-		private static List<DrawClass> Draws(PrintClass print_)
-		{
-			return (List<DrawClass>)typeof(PrintClass).GetField("drawClasses", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(print_);
-		}
-
 		private static OutRecClass Field(PrintClass print_, string name_, int page_ = 1)
 		{
-			return Draws(print_)[0].GetPageRecords(page_).Find(o => o.FieldName.ToString() == name_);
+			return TestData.Draws(print_)[0].GetPageRecords(page_).Find(o => o.FieldName.ToString() == name_);
 		}
 
 		[Fact]
@@ -109,7 +97,7 @@ namespace Hand.Fendevio.Velnetra.Tests
 			}
 			PrintClass print = NewPrint("PrintGOTRAN1", "GOTRAN1");
 			print.SetSelectedItems(new bool[] { true });
-			DrawClass draw = Draws(print)[0];
+			DrawClass draw = TestData.Draws(print)[0];
 			Assert.Equal(2, draw.MaxPageNo);
 			List<OutRecClass> taxes = draw.GetPageRecords(1).FindAll(o => o.FieldName.ToString() == "GOTRAN_D_2_C310");
 			Assert.Equal(27, taxes.Count);
@@ -127,7 +115,7 @@ namespace Hand.Fendevio.Velnetra.Tests
 			AddRow("HAITOU1", "VIEWIDX", 3, "C13", "丙");
 			PrintClass print = NewPrint("PrintHAITOU", "HAITOU");
 			print.SetSelectedItems(new bool[] { true, false, true });
-			Assert.Single(Draws(print));
+			Assert.Single(TestData.Draws(print));
 			Assert.Equal("甲", Field(print, "HAITOU_D_1_C13").Text[0]);
 			Assert.Equal("丙", Field(print, "HAITOU_D_2_C13").Text[0]);
 			Assert.Null(Field(print, "HAITOU_D_3_C13"));
@@ -157,7 +145,7 @@ namespace Hand.Fendevio.Velnetra.Tests
 		{
 			PrintClass print = NewPrint("PrintHAITOU", "HAITOU");
 			print.SetSelectedItems(1);
-			Assert.Equal(0, Draws(print)[0].MaxPageNo);
+			Assert.Equal(0, TestData.Draws(print)[0].MaxPageNo);
 			Assert.Empty(Preview(print));
 			AddRow("HAITOU1", "VIEWIDX", 1, "C23", 1000m);
 			print = NewPrint("PrintHAITOU", "HAITOU");

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.IO;
 using System.Reflection;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Print;
@@ -44,12 +45,19 @@ namespace Hand.Fendevio.Velnetra.Tests
 		}
 
 		/// <summary>
+		/// The draw classes SetSelectedItems added to the print class.
+		/// </summary>
+		public static List<DrawClass> Draws(PrintClass print_)
+		{
+			return (List<DrawClass>)typeof(PrintClass).GetField("drawClasses", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(print_);
+		}
+
+		/// <summary>
 		/// Page 1 of the print class's first draw class, as the judge handlers leave it.
 		/// </summary>
 		public static List<OutRecClass> Page(PrintClass print_)
 		{
-			List<DrawClass> draws = (List<DrawClass>)typeof(PrintClass).GetField("drawClasses", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(print_);
-			return draws[0].GetPageRecords(1);
+			return Draws(print_)[0].GetPageRecords(1);
 		}
 
 		public static decimal Dec(DataRow row_, string column_)
@@ -63,6 +71,40 @@ namespace Hand.Fendevio.Velnetra.Tests
 		public static void Calculate(DataManager D, string formId_)
 		{
 			FormMain.FindCalculate(formId_).Calculate(D, EventArgs.Empty);
+		}
+
+		/// <summary>
+		/// A file of the previous edition (X_Nendo 2009, X_Ban 21) with one HAITOU1 row, one
+		/// KOBETU2 row and an old menu, opened into D.OldT.
+		/// </summary>
+		public static DataManager OpenOldFile(object c27_)
+		{
+			DataSet old = new DataSet("DB");
+			DataTable fields = old.Tables.Add("DataField");
+			fields.Columns.Add("NAME");
+			fields.Columns.Add("VALUE");
+			fields.Rows.Add("X_Nendo", "2009");
+			fields.Rows.Add("X_Ban", "21");
+			fields.Rows.Add("X_NENBUN", "21");
+			DataTable haitou = old.Tables.Add("HAITOU1");
+			haitou.Columns.Add("VIEWIDX", typeof(int));
+			haitou.Columns.Add("C19", typeof(byte));
+			haitou.Columns.Add("C27", c27_.GetType());
+			haitou.Columns.Add("C40", typeof(decimal));
+			haitou.Rows.Add(1, (byte)2, c27_, 0.15m);
+			DataTable kobetu2 = old.Tables.Add("KOBETU2");
+			kobetu2.Columns.Add("VIEWIDX", typeof(int));
+			kobetu2.Columns.Add("C421");
+			kobetu2.Rows.Add(1, "山田花子");
+			DataTable menu = old.Tables.Add("MainMenu");
+			menu.Columns.Add("FORMID");
+			menu.Rows.Add("OLDFORM");
+			string path = Path.GetTempFileName();
+			old.WriteXml(path, XmlWriteMode.WriteSchema);
+			DataManager D = NewManager();
+			D.Open(path);
+			File.Delete(path);
+			return D;
 		}
 	}
 }
