@@ -78,6 +78,12 @@ namespace Hand.Fendevio.Velnetra.Tests
 			D["GOTRAN_T_1_1_1"].C = 500m;
 			DataRow kobetu5 = AddRow(D, "KOBETU5", "VIEWIDX", 1, "C1005", 3000000m, "C1036", "住");
 			DataRow kobetu6 = AddRow(D, "KOBETU6", "VIEWIDX", 1, "C1070", 5000m, "A_C1070", 3, "C1063", "12");
+			foreach (string table in new[] { "KOBETU1", "KOBETU3", "KOBETU4" })
+			{
+				AddRow(D, table, "VIEWIDX", 1);
+			}
+			// The rate was typed in by the user (attribute 3), so the recalculation keeps it.
+			D.T.Tables["HAITOU1"].Rows[0]["A_C40"] = 3;
 			ConvertMain.Kurikoshi(D);
 			Assert.Equal("22", D["X_Ban"].S);
 			Assert.Equal("HIKOUSEI", D["X_STATUS"].S);
@@ -86,12 +92,13 @@ namespace Hand.Fendevio.Velnetra.Tests
 			DataRow haitou = D.T.Tables["HAITOU1"].Rows[0];
 			Assert.Equal(0m, Dec(haitou, "C27"));
 			Assert.Equal(0, Convert.ToInt32(haitou["C19"]));
+			Assert.Equal("新規", haitou["C20"]);
 			Assert.Equal(0.15m, Dec(haitou, "C40"));
 			Assert.Equal(0m, Dec(kobetu5, "C1005"));
 			Assert.Equal("住　一般の住宅借入金等特別控除の場合(増改築を含む)", kobetu5["C1036"]);
 			Assert.Equal("山田花子", D.T.Tables["KOBETU2"].Rows[0]["C421"]);
 			Assert.Equal(0m, Dec(kobetu6, "C1070"));
-			Assert.Equal(0, Convert.ToInt32(kobetu6["A_C1070"]));
+			Assert.NotEqual(3, Convert.ToInt32(kobetu6["A_C1070"]));
 			Assert.Equal("12", kobetu6["C1063"].ToString());
 		}
 

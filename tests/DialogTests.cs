@@ -27,14 +27,19 @@ namespace Hand.Fendevio.Velnetra.Tests
 		public void PropertyEditOkWritesNenbunAndCancelLeavesIt()
 		{
 			DataManager dm = new DataManager(new DB(), 2010, 22, 1);
-			dm["X_NENBUN"].SS = "22";
+			// A year outside the box's range (0 to 99), as typed in the basic settings' grid.
+			dm["X_NENBUN"].SS = "2010";
+			dm["X_ELTAX"].SS = "1";
+			dm["X_TYOSYUGIMUSYANM"].SS = "山田商店";
 			foreach (bool ok in new[] { false, true })
 			{
 				using (DialogPropertyEdit dlg = new DialogPropertyEdit())
 				{
 					dlg.DataManager = dm;
 					Assert.Equal(ok ? DialogResult.OK : DialogResult.Cancel, Run(dlg, "X_NENBUN", 23, ok));
-					Assert.Equal(ok ? 23 : 22, dm["X_NENBUN"].I);
+					Assert.Equal(ok ? 23 : 2010, dm["X_NENBUN"].I);
+					Assert.Equal(1, dm["X_ELTAX"].I);
+					Assert.Equal("山田商店", dm["X_TYOSYUGIMUSYANM"].S);
 				}
 			}
 		}

@@ -24,7 +24,7 @@ namespace Hand.Fendevio.Velnetra
 
 		/// <summary>
 		/// 繰越: the file goes on to the next 年分. The amounts of the finished year are cleared, the
-		/// slips are new ones again, and people, addresses, codes and settings stay.
+		/// slips are new ones again (their correction texts follow), and people, addresses, codes and settings stay.
 		/// </summary>
 		public static void Execute(DataManager D)
 		{
@@ -48,6 +48,7 @@ namespace Hand.Fendevio.Velnetra
 			{
 				Clear(D.T.Tables[ConvertTeisei.TEISEI_KUBUN[i, 0]], ConvertTeisei.TEISEI_KUBUN[i, 1]);
 			}
+			ConvertTeisei.CalculateTeiseiKubun(D);
 		}
 
 		private static void Clear(DataTable T1, string column_)

@@ -27,6 +27,14 @@ namespace Hand.Fendevio.Velnetra
 					}
 				}
 			}
+			CalculateTeiseiKubun(D);
+		}
+
+		/// <summary>
+		/// 訂正区分の表示文字を区分に合わせる（区分を持つ帳票の再計算）
+		/// </summary>
+		internal static void CalculateTeiseiKubun(DataManager D)
+		{
 			new CalculateHAITOU().Calculate(D, EventArgs.Empty);
 			new CalculateSIYORY().Calculate(D, EventArgs.Empty);
 			new CalculateYZRIUK().Calculate(D, EventArgs.Empty);

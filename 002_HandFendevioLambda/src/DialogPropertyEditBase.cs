@@ -88,7 +88,8 @@ namespace Hand.Fendevio.Lambda
 				NumericUpDown number = editors[i] as NumericUpDown;
 				if (number != null)
 				{
-					number.Value = dataManager[editors[i].Name].I;
+					// A value outside the box's range (typed elsewhere) is brought into it.
+					number.Value = Math.Max(number.Minimum, Math.Min(number.Maximum, dataManager[editors[i].Name].I));
 				}
 				else
 				{
