@@ -91,7 +91,7 @@ namespace Hand.Fendevio.Velnetra.Tests
 		public void YearTwentyPrintsTheBirthYearBounds()
 		{
 			D["X_NENBUN"].SS = "20";
-			Assert.Equal(new[] { "14", "61", "5", "5", "5" }, Array.ConvertAll(new[] { 1, 2, 3, 4, 5 }, i => Field("PRINT_NEN" + i).Text[0]));
+			Assert.Equal(new[] { "14", "61", "2", "5", "5" }, Array.ConvertAll(new[] { 1, 2, 3, 4, 5 }, i => Field("PRINT_NEN" + i).Text[0]));
 			Assert.Equal("平", Field("PRINT_NENGO3").Text[0]);
 		}
 

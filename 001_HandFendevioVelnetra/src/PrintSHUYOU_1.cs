@@ -1147,13 +1147,12 @@ namespace Hand.Fendevio.Velnetra
                                 int nendo = (isPlusItinen) ?
                                     dm_["X_NENBUN"].I + 1 : dm_["X_NENBUN"].I;
 
-                                // Example: year 20 gives 68, which prints as 5, the year PRINT_NEN4 and
-                                // PRINT_NEN5 print.
+                                // Example: year 20 gives 68, which prints as 2.
                                 nendo += 48;
 
                                 if (nendo >= 65)
                                 {
-                                    nendo -= 63;
+                                    nendo -= 66;
                                 }
 
                                 outrec_.Text[0] = nendo.ToString();
