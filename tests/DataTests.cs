@@ -1,5 +1,7 @@
 using System.Data;
 using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
 using Hand.Fendevio.Lambda;
 using Xunit;
 
@@ -69,6 +71,32 @@ namespace Hand.Fendevio.Velnetra.Tests
 			Assert.Equal("2009", D.FileEdition);
 			Assert.Equal("21", D.OldT.Tables["DataField"].Rows[1]["VALUE"]);
 			Assert.Equal(0, D.T.Tables["DataField"].Rows.Count);
+		}
+	
+		private static object Member(FormMain form_, string name_)
+		{
+			return typeof(FormMain).GetField(name_, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form_);
+		}
+
+		[Fact]
+		public void DeletingARowOfAnOpenedFileTakesItOutOfTheTotals()
+		{
+			using (FormMain form = new FormMain())
+			{
+				form.Show();
+				DataManager D = (DataManager)Member(form, "D");
+				TestData.AddRow(D, "GOTRAN1", "VIEWIDX", 1, "C309", 500000m, "C310", 120000m);
+				TestData.AddRow(D, "GOTRAN1", "VIEWIDX", 2, "C309", 300000m, "C310", 45000m);
+				// As a file is on opening: its rows accepted.
+				D.T.AcceptChanges();
+				ListBox forms = (ListBox)Member(form, "listForms");
+				forms.SelectedIndex = forms.FindStringExact("報酬等の受給者別明細");
+				((DataGridView)Member(form, "gridTable")).Rows[1].Selected = true;
+				typeof(FormMain).GetMethod("DoDeleteRows", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
+				Assert.Single(D.T.Tables["GOTRAN1"].Rows);
+				Assert.Equal(new[] { 500000m, 120000m, 380000m }, new[] { D["GOTRAN_T_1_1_1"].C, D["GOTRAN_T_1_1_2"].C, D["GOTRAN_T_1_1_3"].C });
+				Assert.Equal(1, ((DataGridView)Member(form, "gridTable")).Rows.Count);
+			}
 		}
 	}
 }

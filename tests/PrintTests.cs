@@ -11,6 +11,7 @@ namespace Hand.Fendevio.Velnetra.Tests
 	/// <summary>
 	/// 印刷: print classes made as the main window makes them, and the fields of their pages.
 	/// </summary>
+	[Collection("ConfigSetting")]
 	public class PrintTests
 	{
 		private DataManager D = new DataManager(new DB(), 2010, "22", "1.0");
@@ -138,6 +139,40 @@ namespace Hand.Fendevio.Velnetra.Tests
 			print = NewPrint("PrintYZRIUK", "YZRIUK");
 			print.SetSelectedItems(new bool[] { true, false });
 			Assert.Equal("1,234,567", Field(print, "YZRIUK_D_1_C98").Text[0]);
+		}
+
+		[Fact]
+		public void HousyuPrintsTheSelectedRecipientInItsPrintOrder()
+		{
+			// PrintHOUSYU numbers its rows in the print order (SeiriNumber 1: by C11).
+			VeldariaPrintOption option = ConfigManager.GetInstance().Setting.VeldariaSetting.PrintOption;
+			int kept = option.SeiriNumber;
+			DataRow ichiro = AddRow("HOUSYU1", "VIEWIDX", 1, "C11", 20, "C13", "一郎");
+			AddRow("HOUSYU1", "VIEWIDX", 2, "C11", 10, "C13", "次郎");
+			try
+			{
+				option.SeiriNumber = 1;
+				PrintClass print = NewPrint("PrintHOUSYU", "HOUSYU");
+				FormMain.SetPrintRows(D, print, new[] { ichiro }, null);
+				Assert.Equal("一郎", Field(print, "HOUSYU_D_1_C13").Text[0]);
+			}
+			finally
+			{
+				option.SeiriNumber = kept;
+			}
+		}
+
+		[Fact]
+		public void GotranPrintsTheCurrentRecipientByItsCode()
+		{
+			// PrintGOTRAN1 takes the current recipient by its code C1, not by its view index.
+			AddRow("KJUKYU1", "VIEWIDX", 1, "C1", 2, "C2", "乙");
+			DataRow hei = AddRow("KJUKYU1", "VIEWIDX", 2, "C1", 1, "C2", "丙");
+			AddRow("GOTRAN1", "VIEWIDX", 1, "C1", 1, "C309", 1000m);
+			AddRow("GOTRAN1", "VIEWIDX", 2, "C1", 2, "C309", 2000m);
+			PrintClass ledger = NewPrint("PrintGOTRAN1", "GOTRAN1");
+			FormMain.SetPrintRows(D, ledger, new DataRow[0], hei);
+			Assert.Equal("丙", Field(ledger, "GOTRAN_D_1_C2").Text[0]);
 		}
 
 		[Fact]

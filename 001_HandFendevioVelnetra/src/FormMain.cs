@@ -36,6 +36,8 @@ namespace Hand.Fendevio.Velnetra
 		private ToolStripMenuItem menuData;
 		private ToolStripMenuItem menuHenkan;
 		private ToolStripMenuItem menuTeisei;
+		private ToolStripMenuItem menuAddRow;
+		private ToolStripMenuItem menuDeleteRow;
 		private ToolStripMenuItem menuPrint;
 		private ToolStripMenuItem menuTool;
 		private ToolStripMenuItem menuOption;
@@ -69,6 +71,8 @@ namespace Hand.Fendevio.Velnetra
 			menuData = new ToolStripMenuItem("データ(&D)");
 			menuHenkan = new ToolStripMenuItem("リフレッシュ・集計(&R)", null, delegate { Run(delegate { RunConvert(ConvertMain.New_Henkan); }); });
 			menuTeisei = new ToolStripMenuItem("電子申告訂正(&T)", null, delegate { Run(delegate { RunConvert(ConvertMain.DenshiTeisei); }); });
+			menuAddRow = new ToolStripMenuItem("行の追加(&I)", null, delegate { Run(DoAddRow); });
+			menuDeleteRow = new ToolStripMenuItem("選択行の削除(&L)", null, delegate { Run(DoDeleteRows); });
 			menuPrint = new ToolStripMenuItem("印刷(&P)");
 			menuTool = new ToolStripMenuItem("ツール(&T)");
 			menuOption = new ToolStripMenuItem("オプション設定(&O)...", null, delegate { Run(DoOption); });
@@ -78,7 +82,7 @@ namespace Hand.Fendevio.Velnetra
 			menuSave.ShortcutKeys = Keys.Control | Keys.S;
 			menuFile.DropDownItems.AddRange(new ToolStripItem[] {
 				menuNew, menuOpen, menuSave, menuSaveAs, new ToolStripSeparator(), menuKurikoshi, new ToolStripSeparator(), menuExit });
-			menuData.DropDownItems.AddRange(new ToolStripItem[] { menuHenkan, menuTeisei });
+			menuData.DropDownItems.AddRange(new ToolStripItem[] { menuAddRow, menuDeleteRow, new ToolStripSeparator(), menuHenkan, menuTeisei });
 			menuTool.DropDownItems.AddRange(new ToolStripItem[] { menuOption, menuProperty });
 			menuStrip1.Items.AddRange(new ToolStripItem[] { menuFile, menuData, menuPrint, menuTool });
 
@@ -89,8 +93,6 @@ namespace Hand.Fendevio.Velnetra
 
 			gridTable = NewGrid();
 			gridFields = NewGrid();
-			gridFields.AllowUserToAddRows = false;
-			gridFields.AllowUserToDeleteRows = false;
 
 			splitRight = new SplitContainer();
 			splitRight.Dock = DockStyle.Fill;
@@ -118,10 +120,13 @@ namespace Hand.Fendevio.Velnetra
 			DataGridView grid = new DataGridView();
 			grid.Dock = DockStyle.Fill;
 			grid.AutoGenerateColumns = false;
+			// Rows are added and deleted by the Data menu's commands (Mono's grid adds two rows for
+			// one click on its new-row line and deletes without an event).
+			grid.AllowUserToAddRows = false;
+			grid.AllowUserToDeleteRows = false;
 			grid.DataError += grid_DataError;
 			grid.CellEndEdit += delegate { BeginInvoke(new MethodInvoker(delegate { Run(Recalculate); })); };
 			grid.CellValueChanged += delegate { modified = true; };
-			grid.UserDeletedRow += delegate { modified = true; Run(Recalculate); };
 			return grid;
 		}
 
@@ -252,14 +257,7 @@ namespace Hand.Fendevio.Velnetra
 			{
 				return;
 			}
-			if (tableView != null)
-			{
-				BindingContext[tableView].EndCurrentEdit();
-			}
-			if (fieldView != null)
-			{
-				BindingContext[fieldView].EndCurrentEdit();
-			}
+			EndEdit();
 			ICalculate calculate = FindCalculate(currentMenu["FORMID"].ToString());
 			if (calculate != null)
 			{
@@ -270,32 +268,75 @@ namespace Hand.Fendevio.Velnetra
 		}
 
 		/// <summary>
-		/// 印刷プレビュー／印刷: the rows selected in the grid, or else the current row's view index.
+		/// 編集中のセルを確定する (Validate does nothing under Mono).
+		/// </summary>
+		private void EndEdit()
+		{
+			foreach (DataGridView grid in new DataGridView[] { gridTable, gridFields })
+			{
+				grid.EndEdit();
+				if (grid.DataSource != null)
+				{
+					BindingContext[grid.DataSource].EndCurrentEdit();
+				}
+			}
+		}
+
+		/// <summary>
+		/// 行の追加: a row with the next view index at the end of the shown table.
+		/// </summary>
+		private void DoAddRow()
+		{
+			if (tableView != null)
+			{
+				EndEdit();
+				tableView.Table.Rows.Add(tableView.Table.NewRow());
+				RowsChanged();
+			}
+		}
+
+		/// <summary>
+		/// 選択行の削除: the selected rows leave the table.
+		/// </summary>
+		private void DoDeleteRows()
+		{
+			if (tableView != null && gridTable.SelectedRows.Count > 0)
+			{
+				EndEdit();
+				foreach (DataRow row in SelectedRows())
+				{
+					row.Table.Rows.Remove(row);
+				}
+				RowsChanged();
+			}
+		}
+
+		private DataRow[] SelectedRows()
+		{
+			DataRow[] rows = new DataRow[gridTable.SelectedRows.Count];
+			for (int i = 0; i < rows.Length; i++)
+			{
+				rows[i] = tableView[gridTable.SelectedRows[i].Index].Row;
+			}
+			return rows;
+		}
+
+		private void RowsChanged()
+		{
+			modified = true;
+			Recalculate();
+			ShowForm();
+		}
+
+		/// <summary>
+		/// 印刷プレビュー／印刷: the rows selected in the grid, or else the current row.
 		/// </summary>
 		private void DoPrint(string printClass_, string printId_, bool preview_)
 		{
 			Recalculate();
 			PrintClass print = CreatePrintClass(D, printClass_, printId_);
-			if (gridTable.SelectedRows.Count > 0)
-			{
-				bool[] items = new bool[tableView.Count];
-				foreach (DataGridViewRow row in gridTable.SelectedRows)
-				{
-					if (row.Index < items.Length)
-					{
-						items[row.Index] = true;
-					}
-				}
-				print.SetSelectedItems(items);
-			}
-			else if (gridTable.CurrentRow != null && gridTable.CurrentRow.Index < tableView.Count)
-			{
-				print.SetSelectedItems((int)tableView[gridTable.CurrentRow.Index]["VIEWIDX"]);
-			}
-			else
-			{
-				print.SetSelectedItems(new bool[0]);
-			}
+			DataRow current = gridTable.CurrentRow == null ? null : tableView[gridTable.CurrentRow.Index].Row;
+			SetPrintRows(D, print, SelectedRows(), current);
 			if (preview_)
 			{
 				using (PrintPreviewDialog dialog = new PrintPreviewDialog())
@@ -332,7 +373,7 @@ namespace Hand.Fendevio.Velnetra
 
 		private bool ConfirmDiscard()
 		{
-			Validate();
+			EndEdit();
 			if (!modified)
 			{
 				return true;
@@ -403,7 +444,7 @@ namespace Hand.Fendevio.Velnetra
 
 		private void RunConvert(Action<DataManager> convert_)
 		{
-			Validate();
+			EndEdit();
 			convert_(D);
 			modified = true;
 			ShowForm();
@@ -411,7 +452,7 @@ namespace Hand.Fendevio.Velnetra
 
 		private bool DoSave(bool saveAs_)
 		{
-			Validate();
+			Recalculate();
 			if (saveAs_ || filePath.Length == 0)
 			{
 				using (SaveFileDialog dialog = new SaveFileDialog())
@@ -508,6 +549,34 @@ namespace Hand.Fendevio.Velnetra
 		{
 			Type type = typeof(FormMain).Assembly.GetType("Hand.Fendevio.Velnetra." + printClass_, true);
 			return (PrintClass)Activator.CreateInstance(type, printId_, D);
+		}
+
+		/// <summary>
+		/// 印刷する行: the selected rows as flags in the order the print class numbers them
+		/// (PrintHOUSYU: GetSortHOUSYU's order, the others: view index order), or else the current
+		/// row by the key the print class takes (PrintGOTRAN1: the recipient's code C1, the others:
+		/// the view index).
+		/// </summary>
+		public static void SetPrintRows(DataManager D, PrintClass print_, DataRow[] selected_, DataRow current_)
+		{
+			if (selected_.Length > 0)
+			{
+				DataRow[] order = print_ is PrintHOUSYU ? VeldariaUtility.GetSortHOUSYU(D) : selected_[0].Table.Select(string.Empty, "VIEWIDX");
+				bool[] items = new bool[order.Length];
+				foreach (DataRow row in selected_)
+				{
+					items[Array.IndexOf(order, row)] = true;
+				}
+				print_.SetSelectedItems(items);
+			}
+			else if (current_ != null)
+			{
+				print_.SetSelectedItems(Convert.ToInt32(current_[print_ is PrintGOTRAN1 ? "C1" : "VIEWIDX"]));
+			}
+			else
+			{
+				print_.SetSelectedItems(new bool[0]);
+			}
 		}
 
 		/// <summary>
