@@ -24,7 +24,8 @@ namespace Hand.Fendevio.Velnetra
 
 		/// <summary>
 		/// 繰越: the file goes on to the next 年分. The amounts of the finished year are cleared, the
-		/// slips are new ones again (their correction texts follow), and people, addresses, codes and settings stay.
+		/// slips are new ones again (their correction texts follow), and people, addresses, codes and
+		/// settings stay.
 		/// </summary>
 		public static void Execute(DataManager D)
 		{

@@ -300,7 +300,7 @@ namespace Hand.Fendevio.Velnetra
 		/// </summary>
 		private void DoDeleteRows()
 		{
-			if (tableView != null && gridTable.SelectedRows.Count > 0)
+			if (gridTable.SelectedRows.Count > 0)
 			{
 				EndEdit();
 				foreach (DataRow row in SelectedRows())
