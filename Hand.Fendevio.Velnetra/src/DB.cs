@@ -55,7 +55,7 @@ namespace Hand.Fendevio.Velnetra {
             base.Tables.Add(new DataFieldDataTable());
             if ((DB.schema == null)) {
                 global::System.Data.DataSet ds = new global::System.Data.DataSet();
-                using (global::System.IO.Stream s = typeof(DB).Assembly.GetManifestResourceStream("Hand.Fendevio.Velnetra.Veldaria2010.xsd")) {
+                using (global::System.IO.Stream s = typeof(DB).Assembly.GetManifestResourceStream(Program.DB_SCHEMA)) {
                     ds.ReadXmlSchema(s);
                 }
                 DB.schema = ds;
