@@ -1048,7 +1048,7 @@ namespace Hand.Fendevio.Velnetra {
             }
             
             /// <summary>
-            /// This is the last pair in the class. A new field needs both methods added together,
+            /// This is the last pair in this file. A new field needs both methods added together,
             /// with the same column property in each.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
