@@ -1262,8 +1262,8 @@ namespace Hand.Fendevio.Velnetra {
 
             /// <summary>
             /// The numbers jump from C328 to C331. The run C331 to C337 holds 7 accessors and
-            /// closes the C columns. With the first run of 5 (C132 to C136), the C accessors come
-            /// to 168 and the whole table to 208 with the A_ group.
+            /// closes the C columns. With the first run of 5 (C132 to C136), the C accessors here come
+            /// to 168 and this file's accessors to 208 with the A_ group.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn C331Column {
@@ -1364,7 +1364,7 @@ namespace Hand.Fendevio.Velnetra {
             
             /// <summary>
             /// A_C101Column to A_C135Column is an unbroken run of 35 accessors, the only A_ range
-            /// here with no gaps. Counting A_VIEWIDX and the four low numbers, the A_ group has 40
+            /// here with no gaps. Counting A_VIEWIDX and the four low numbers, the A_ group here has 40
             /// accessors.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
