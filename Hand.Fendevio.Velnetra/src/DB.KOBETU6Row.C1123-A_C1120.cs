@@ -811,7 +811,7 @@ namespace Hand.Fendevio.Velnetra {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetA_C1100Null() {
-                // This is the last setter in the row. Nothing runs after the write, and any
+                // Nothing runs after the write, and any
                 // exception from the indexer propagates to the caller.
                 this[this.tableKOBETU6.A_C1100Column] = global::System.Convert.DBNull;
             }
