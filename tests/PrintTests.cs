@@ -48,7 +48,7 @@ namespace Hand.Fendevio.Velnetra.Tests
 		[Fact]
 		public void HikyjuMarksInnerAmount()
 		{
-			DataRow row = AddRow("HIKYJU1", "VIEWIDX", 1, "C34", 500m);
+			AddRow("HIKYJU1", "VIEWIDX", 1, "C34", 500m);
 			PrintClass print = NewPrint("PrintHIKYJU", "HIKYJU");
 			print.SetSelectedItems(new bool[] { true });
 			Assert.Equal("内", Field(print, "HIKYJU_D_1_C33").Text[0]);
