@@ -94,7 +94,7 @@ namespace Hand.Fendevio.Lambda
 		/// <summary>
 		/// 旧版データの移行: the rows of every table of source_ (null: D.OldT) that T also has go into
 		/// T in their order, column by column where both tables have the column. release_ empties
-		/// OldT afterwards. false when source_ has none of T's tables or a value does not fit its
+		/// the source afterwards. false when source_ has none of T's tables or a value does not fit its
 		/// new column.
 		/// </summary>
 		public static bool MoveToNewDB(DataManager D, DataSet source_, bool release_)
