@@ -3,7 +3,7 @@ using System;
 namespace Hand.Fendevio.Lambda
 {
 	/// <summary>
-	/// ConfigSetting の概要の説明です。
+	/// ConfigSettingHojin の概要の説明です。
 	/// </summary>
 	[Serializable]
 	public class ConfigSettingHojin
