@@ -34,11 +34,11 @@ namespace Hand.Fendevio.Velnetra
 				// any other value gives 2.
 				if ( D [ "DKIHON_T_1_1_2" ].I == 0 )
 				{
-					kniwari = (byte) 1 ;
+					kniwari = 1 ;
 				}
 				else
 				{
-					kniwari = (byte) 2 ;
+					kniwari = 2 ;
 				}
 
 				for ( int i = 0; i < maxRow; i ++ )
