@@ -29,16 +29,16 @@ namespace Hand.Fendevio.Velnetra
 				int maxRow = dataTable.Rows.Count ;
 				DB.HAITOU1Row row ;
 				
-				byte kniwari ;
+				byte uKubun ;
 				// The setting DKIHON_T_1_1_2 picks one value for every A_C flag below: 0 gives 1,
 				// any other value gives 2.
 				if ( D [ "DKIHON_T_1_1_2" ].I == 0 )
 				{
-					kniwari = 1 ;
+					uKubun = 1 ;
 				}
 				else
 				{
-					kniwari = 2 ;
+					uKubun = 2 ;
 				}
 
 				for ( int i = 0; i < maxRow; i ++ )
@@ -122,30 +122,30 @@ namespace Hand.Fendevio.Velnetra
 							Utility.RoundDown ( row.C27 * 0.2m , 0 ) : 0 ;
 					}
 					row.C20 = VeldariaUtility.GetTeiseiKubunText ( row.C19 , true ) ;
-					row.A_C112 = kniwari ;
-					row.A_C113 = kniwari ;
-					row.A_C114 = kniwari ;
-					row.A_C115 = kniwari ;
-					row.A_C121 = kniwari ;
-					row.A_C122 = kniwari ;
-					row.A_C123 = kniwari ;
-					row.A_C124 = kniwari ;
-					row.A_C125 = kniwari ;
-					row.A_C126 = kniwari ;
-					row.A_C127 = kniwari ;
-					row.A_C128 = kniwari ;
-					row.A_C131 = kniwari ;
-					row.A_C132 = kniwari ;
-					row.A_C133 = kniwari ;
-					row.A_C134 = kniwari ;
-					row.A_C135 = kniwari ;
-					row.A_C136 = kniwari ;
-					row.A_C137 = kniwari ;
-					row.A_C138 = kniwari ;
-					row.A_C139 = kniwari ;
-					row.A_C140 = kniwari ;
-					row.A_C141 = kniwari ;
-					row.A_C142 = kniwari ;
+					row.A_C112 = uKubun ;
+					row.A_C113 = uKubun ;
+					row.A_C114 = uKubun ;
+					row.A_C115 = uKubun ;
+					row.A_C121 = uKubun ;
+					row.A_C122 = uKubun ;
+					row.A_C123 = uKubun ;
+					row.A_C124 = uKubun ;
+					row.A_C125 = uKubun ;
+					row.A_C126 = uKubun ;
+					row.A_C127 = uKubun ;
+					row.A_C128 = uKubun ;
+					row.A_C131 = uKubun ;
+					row.A_C132 = uKubun ;
+					row.A_C133 = uKubun ;
+					row.A_C134 = uKubun ;
+					row.A_C135 = uKubun ;
+					row.A_C136 = uKubun ;
+					row.A_C137 = uKubun ;
+					row.A_C138 = uKubun ;
+					row.A_C139 = uKubun ;
+					row.A_C140 = uKubun ;
+					row.A_C141 = uKubun ;
+					row.A_C142 = uKubun ;
 					row.C120 = VeldariaUtility.GetTeiseiKubunText ( row.C19 , false ) ;
 					// Any nonzero C31, C34, C37, C131, C134 or C137 sets its paired flag to 4,
 					// otherwise 0.

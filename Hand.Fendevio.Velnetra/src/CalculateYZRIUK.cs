@@ -22,7 +22,7 @@ namespace Hand.Fendevio.Velnetra
                 int count = table.Rows.Count;
                 // The flag is 1 only when the basic-information setting is exactly zero; any other
                 // value, negative included, gives 2.
-                byte num3 = (D["DKIHON_T_1_1_2"].I == 0) ? ((byte) 1) : ((byte) 2);
+                byte uKubun = (D["DKIHON_T_1_1_2"].I == 0) ? ((byte) 1) : ((byte) 2);
                 // The row count is read once before the loop, which is fine because the loop only
                 // edits rows and never adds or removes them.
                 for (int i = 0; i < count; i++)
@@ -33,44 +33,44 @@ namespace Hand.Fendevio.Velnetra
                     row.BeginEdit();
                     // Every row gets the same flag value, so the rows can never disagree on this
                     // setting.
-                    row.A_C112 = num3;
-                    row.A_C113 = num3;
-                    row.A_C114 = num3;
-                    row.A_C115 = num3;
-                    row.A_C121 = num3;
-                    row.A_C122 = num3;
-                    row.A_C123 = num3;
-                    row.A_C124 = num3;
-                    row.A_C125 = num3;
-                    row.A_C127 = num3;
-                    row.A_C128 = num3;
-                    row.A_C129 = num3;
-                    row.A_C130 = num3;
-                    row.A_C141 = num3;
-                    row.A_C142 = num3;
-                    row.A_C143 = num3;
-                    row.A_C144 = num3;
-                    row.A_C145 = num3;
-                    row.A_C147 = num3;
-                    row.A_C148 = num3;
-                    row.A_C149 = num3;
-                    row.A_C150 = num3;
-                    row.A_C161 = num3;
-                    row.A_C162 = num3;
-                    row.A_C163 = num3;
-                    row.A_C164 = num3;
-                    row.A_C165 = num3;
-                    row.A_C167 = num3;
-                    row.A_C168 = num3;
-                    row.A_C169 = num3;
-                    row.A_C170 = num3;
-                    row.A_C180 = num3;
-                    row.A_C191 = num3;
-                    row.A_C192 = num3;
-                    row.A_C194 = num3;
-                    row.A_C195 = num3;
-                    row.A_C196 = num3;
-                    row.A_C197 = num3;
+                    row.A_C112 = uKubun;
+                    row.A_C113 = uKubun;
+                    row.A_C114 = uKubun;
+                    row.A_C115 = uKubun;
+                    row.A_C121 = uKubun;
+                    row.A_C122 = uKubun;
+                    row.A_C123 = uKubun;
+                    row.A_C124 = uKubun;
+                    row.A_C125 = uKubun;
+                    row.A_C127 = uKubun;
+                    row.A_C128 = uKubun;
+                    row.A_C129 = uKubun;
+                    row.A_C130 = uKubun;
+                    row.A_C141 = uKubun;
+                    row.A_C142 = uKubun;
+                    row.A_C143 = uKubun;
+                    row.A_C144 = uKubun;
+                    row.A_C145 = uKubun;
+                    row.A_C147 = uKubun;
+                    row.A_C148 = uKubun;
+                    row.A_C149 = uKubun;
+                    row.A_C150 = uKubun;
+                    row.A_C161 = uKubun;
+                    row.A_C162 = uKubun;
+                    row.A_C163 = uKubun;
+                    row.A_C164 = uKubun;
+                    row.A_C165 = uKubun;
+                    row.A_C167 = uKubun;
+                    row.A_C168 = uKubun;
+                    row.A_C169 = uKubun;
+                    row.A_C170 = uKubun;
+                    row.A_C180 = uKubun;
+                    row.A_C191 = uKubun;
+                    row.A_C192 = uKubun;
+                    row.A_C194 = uKubun;
+                    row.A_C195 = uKubun;
+                    row.A_C196 = uKubun;
+                    row.A_C197 = uKubun;
                     // The row total is the sum of the three amounts, for example 100 + 250 + 0 =
                     // 350.
                     row.C98 = (row.C30 + row.C50) + row.C70;
