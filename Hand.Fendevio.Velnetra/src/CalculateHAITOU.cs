@@ -158,10 +158,10 @@ namespace Hand.Fendevio.Velnetra
 					row.EndEdit ( ) ;
 				}
 			}
-			catch ( Exception windowsFormsException )
+			catch ( Exception ex )
 			{
 				// Rethrowing this way resets the exception's stack trace to this line.
-				throw windowsFormsException ;
+				throw ex ;
 			}
 		}
 		#endregion
