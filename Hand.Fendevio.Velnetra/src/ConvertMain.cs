@@ -36,7 +36,7 @@ namespace Hand.Fendevio.Velnetra
             {
                 // A file from edition 21 is refreshed and aggregated first, so carry-over always
                 // runs on refreshed data.
-                if (D["X_Ban"].S == "21")
+                if (D["X_Ban"].S == Program.ONEN)
                 {
                     // リフレッシュ・集計データ作成
                     ConvertHenkan.Execute(D);
@@ -90,7 +90,7 @@ namespace Hand.Fendevio.Velnetra
                 }
 
                 // Only 2009-edition files get their main menu replaced.
-                if (D.FileEdition == "2009")
+                if (D.FileEdition == Program.OLD_EDITION_VER.ToString())
                 {
                     // メインメニューをリセット
                     MenuControl(D);
