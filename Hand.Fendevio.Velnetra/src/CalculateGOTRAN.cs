@@ -40,9 +40,9 @@ namespace Hand.Fendevio.Velnetra {
                     else {
                         dr1.A_C306 = 2;
                     }
-                    // Where the field accepts input, the difference is recomputed from the two
-                    // amounts on every pass, e.g. 500000 - 120000 gives 380000; otherwise the
-                    // existing value is kept.
+                    // Unless the user kept the value (attribute 3), the difference is recomputed
+                    // from the two amounts on every pass, e.g. 500000 - 120000 gives 380000;
+                    // a kept value stays.
                     if (Utility.DataFieldInputCheck(dr1, "C312")) {
                         dr1.C312 = dr1.C309 - dr1.C310;
                     }

@@ -60,7 +60,7 @@ namespace Hand.Fendevio.Velnetra {
 
                     #region 住民税
                     // The A_ fields are per-field attributes read by Utility.DataFieldInputCheck.
-                    // Every C field below is written only when its attribute passes that check.
+                    // Most C fields below are written only when their attribute passes that check.
                     // Here the attribute is forced to 2 or 1 from flg, overwriting any earlier
                     // value.
                     row6.A_C1066 = (byte)(flg ? 2 : 1);
@@ -110,7 +110,7 @@ namespace Hand.Fendevio.Velnetra {
                     row6.A_C1085 = (byte)(flg ? 2 : 1);
                     row6.A_C1086 = (byte)(flg ? 2 : 1);
 
-                    // This attribute follows the opposite rule to its neighbours: it is forced to
+                    // Unlike its neighbours, which get 1 when flg is clear, this attribute is forced to
                     // 2 when flg is set and kept at 3 or set to 4 when flg is clear.
                     if (flg) {
                         row6.A_C1087 = 2;
@@ -970,8 +970,8 @@ namespace Hand.Fendevio.Velnetra {
                                 row6.C1095 = (0 <= row2.C418 && row2.C418 < 20) ? "○" : "";
                             }
                             if (Utility.DataFieldInputCheck(row6.A_C1096)) {
-                                // Only this path marks C1096 from C401, and only when it equals 2.
-                                // The adjusted path always leaves it empty.
+                                // The 年調未済 paths mark C1096 from C401, and only when it equals 2.
+                                // The 年調済 paths leave it empty.
                                 row6.C1096 = row2.C401 == 2 ? "○" : "";
                             }
                             if (Utility.DataFieldInputCheck(row6.A_C1097)) {

@@ -34,7 +34,7 @@ namespace Hand.Fendevio.Velnetra
         {
             try
             {
-                // A file from edition 21 is refreshed and aggregated first, so carry-over always
+                // A file from edition 21 is refreshed and aggregated first, so its carry-over
                 // runs on refreshed data.
                 if (D["X_Ban"].S == Program.ONEN)
                 {

@@ -238,7 +238,7 @@ namespace Hand.Fendevio.Velnetra
 
 		private void table_TableNewRow(object sender, DataTableNewRowEventArgs e)
 		{
-			// A row added in the grid takes the next view index.
+			// A new row of the shown table takes the next view index.
 			object max = e.Row.Table.Compute("MAX(VIEWIDX)", string.Empty);
 			e.Row["VIEWIDX"] = (max == DBNull.Value ? 0 : Convert.ToInt32(max)) + 1;
 		}
