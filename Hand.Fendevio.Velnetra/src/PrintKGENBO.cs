@@ -142,7 +142,7 @@ namespace Hand.Fendevio.Velnetra
 						// one being nonzero is enough.
 						z = int.Parse(fieldname_.要素３) - 90;	// 141～151 = 231～241
 						strZ = string.Format("C{0}", z.ToString());
-						z = int.Parse(fieldname_.要素３) + 40;	// 141～151 = 181～191
+						z = int.Parse(fieldname_.要素３) + 40;	// 271～281 = 231～241
 						strAZ__EX = string.Format("C{0}", z.ToString());
 						return ((decimal)this.DataRows[3][recno_][strZ] != 0 || (decimal)this.DataRows[3][recno_][strAZ__EX] != 0);
 
@@ -155,7 +155,7 @@ namespace Hand.Fendevio.Velnetra
 					case "KOBETU_D_4_C243":
 						z = int.Parse(fieldname_.要素３) - 90;	// 152～153 = 242～243
 						strZ = string.Format("C{0}", z.ToString());
-						z = int.Parse(fieldname_.要素３) + 40;	// 152～153 = 192～193
+						z = int.Parse(fieldname_.要素３) + 40;	// 282～283 = 242～243
 						strAZ__EX = string.Format("C{0}", z.ToString());
 						return ((decimal)this.DataRows[3][recno_][strZ] != 0 || (decimal)this.DataRows[3][recno_][strAZ__EX] != 0);
 
@@ -168,7 +168,7 @@ namespace Hand.Fendevio.Velnetra
 					case "KOBETU_D_4_C249":
 						z = int.Parse(fieldname_.要素３) - 90;	// 155～159 = 245～249
 						strZ = string.Format("C{0}", z.ToString());
-						z = int.Parse(fieldname_.要素３) + 40;	// 155～159 = 195～199
+						z = int.Parse(fieldname_.要素３) + 40;	// 285～289 = 245～249
 						strAZ__EX = string.Format("C{0}", z.ToString());
 						return ((decimal)this.DataRows[3][recno_][strZ] != 0 || (decimal)this.DataRows[3][recno_][strAZ__EX] != 0);
 
