@@ -116,7 +116,7 @@ namespace Hand.Fendevio.Velnetra
 			private bool Zero(FieldNameClass fieldname_, DataManager dm_, int recno_)
 			{
 				int z = 0;
-				string strZ, strAZ__EX;
+				string strZ, strZ2;
 				switch (fieldname_.ToString())
 				{
 					case "KOBETU_D_4_C327":
@@ -143,8 +143,8 @@ namespace Hand.Fendevio.Velnetra
 						z = int.Parse(fieldname_.要素３) - 90;	// 141～151 = 231～241
 						strZ = string.Format("C{0}", z.ToString());
 						z = int.Parse(fieldname_.要素３) + 40;	// 271～281 = 231～241
-						strAZ__EX = string.Format("C{0}", z.ToString());
-						return ((decimal)this.DataRows[3][recno_][strZ] != 0 || (decimal)this.DataRows[3][recno_][strAZ__EX] != 0);
+						strZ2 = string.Format("C{0}", z.ToString());
+						return ((decimal)this.DataRows[3][recno_][strZ] != 0 || (decimal)this.DataRows[3][recno_][strZ2] != 0);
 
 					case "KOBETU_D_4_C250":
 						z = int.Parse(fieldname_.要素３) - 90;	// 160 = 250
@@ -156,8 +156,8 @@ namespace Hand.Fendevio.Velnetra
 						z = int.Parse(fieldname_.要素３) - 90;	// 152～153 = 242～243
 						strZ = string.Format("C{0}", z.ToString());
 						z = int.Parse(fieldname_.要素３) + 40;	// 282～283 = 242～243
-						strAZ__EX = string.Format("C{0}", z.ToString());
-						return ((decimal)this.DataRows[3][recno_][strZ] != 0 || (decimal)this.DataRows[3][recno_][strAZ__EX] != 0);
+						strZ2 = string.Format("C{0}", z.ToString());
+						return ((decimal)this.DataRows[3][recno_][strZ] != 0 || (decimal)this.DataRows[3][recno_][strZ2] != 0);
 
 					case "KOBETU_D_4_C244":
 						return ((decimal)this.DataRows[3][recno_]["C154"] != 0);
@@ -169,8 +169,8 @@ namespace Hand.Fendevio.Velnetra
 						z = int.Parse(fieldname_.要素３) - 90;	// 155～159 = 245～249
 						strZ = string.Format("C{0}", z.ToString());
 						z = int.Parse(fieldname_.要素３) + 40;	// 285～289 = 245～249
-						strAZ__EX = string.Format("C{0}", z.ToString());
-						return ((decimal)this.DataRows[3][recno_][strZ] != 0 || (decimal)this.DataRows[3][recno_][strAZ__EX] != 0);
+						strZ2 = string.Format("C{0}", z.ToString());
+						return ((decimal)this.DataRows[3][recno_][strZ] != 0 || (decimal)this.DataRows[3][recno_][strZ2] != 0);
 
 					case "KOBETU_D_4_C291":
 					case "KOBETU_D_4_C292":
@@ -317,7 +317,7 @@ namespace Hand.Fendevio.Velnetra
 						string nengetsu = "";
 						string gatName = this.DataRows[3][recno_]["C321"].ToString();
 						string saki = this.DataRows[3][recno_]["C322"].ToString();
-						int Yea = (int)this.DataRows[3][recno_]["C323"];
+						int year = (int)this.DataRows[3][recno_]["C323"];
 						int mon = (int)this.DataRows[3][recno_]["C324"];
 						int day = (int)this.DataRows[3][recno_]["C325"];
 						decimal ds = (decimal)this.DataRows[3][recno_]["C326"];
@@ -334,10 +334,10 @@ namespace Hand.Fendevio.Velnetra
 						}
 						// A zero year, month or day is printed as two spaces. Year 30, month 3,
 						// day 0 gives "平成30年 3月  日退職".
-						if (Yea != 0 || mon != 0 || day != 0)
+						if (year != 0 || mon != 0 || day != 0)
 						{
 							nengetsu += string.Format("　平成{0}年{1}月{2}日退職",
-								((Yea == 0) ? "  " : Yea.ToString().PadLeft(2, ' ')),
+								((year == 0) ? "  " : year.ToString().PadLeft(2, ' ')),
 								((mon == 0) ? "  " : mon.ToString().PadLeft(2, ' ')),
 								((day == 0) ? "  " : day.ToString().PadLeft(2, ' ')));
 						}
@@ -435,20 +435,20 @@ namespace Hand.Fendevio.Velnetra
 						if (this.DataRows[1][recno_]["C401"].ToString() == "0" &&
 							(decimal)this.DataRows[4][recno_]["C1005"] <= 20000000)
 						{
-							decimal D895;
-							decimal D965;
-							decimal D975;
+							decimal D905;
+							decimal D915;
+							decimal D925;
 							if (dm_["KKIHON_T_1_1_4"].I == 0)
 							{
 								if (this.DataRows[6][recno_]["C906"].ToString() == "1")
-									D895 = (decimal)this.DataRows[6][recno_]["C905"];
+									D905 = (decimal)this.DataRows[6][recno_]["C905"];
 								else
-									D895 = 0;
+									D905 = 0;
 								// Each of the three amounts counts only when its flag column is
 								// "1". Flags 1, 0, 1 with amounts 100, 200, 300 give 400.
-								D965 = ((this.DataRows[6][recno_]["C916"].ToString() == "1") ? (decimal)this.DataRows[6][recno_]["C915"] : 0);
-								D975 = ((this.DataRows[6][recno_]["C926"].ToString() == "1") ? (decimal)this.DataRows[6][recno_]["C925"] : 0);
-								d = D895 + D965 + D975;
+								D915 = ((this.DataRows[6][recno_]["C916"].ToString() == "1") ? (decimal)this.DataRows[6][recno_]["C915"] : 0);
+								D925 = ((this.DataRows[6][recno_]["C926"].ToString() == "1") ? (decimal)this.DataRows[6][recno_]["C925"] : 0);
+								d = D905 + D915 + D925;
 							}
 							else
 							{
