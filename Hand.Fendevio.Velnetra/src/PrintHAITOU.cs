@@ -135,7 +135,7 @@ namespace Hand.Fendevio.Velnetra
                         // new decimal(10,0,0,false,1) is 1.0, so sum % 1 keeps the fraction.
                         // Multiplying by 100 gives two digits, for example 1234.56 becomes 0.56
                         // and then 56. Abs drops the sign, so -3.05 gives 5.
-                        decimal supply = 
+                        decimal fraction = 
                             System.Math.Abs(
                                 Lambda.Utility.RoundDown(
                                         sum % new decimal(10, 0, 0, false, 1) * new decimal(100),
@@ -146,7 +146,7 @@ namespace Hand.Fendevio.Velnetra
                         {
                             // PadLeft keeps two digits, so 5 prints as "05". A zero sum hides the
                             // field instead of printing "00".
-                            outrec_.Text[0] = supply.ToString().PadLeft(2, '0');
+                            outrec_.Text[0] = fraction.ToString().PadLeft(2, '0');
                         }
                         else
                         {
