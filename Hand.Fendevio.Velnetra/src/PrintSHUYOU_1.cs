@@ -369,7 +369,7 @@ namespace Hand.Fendevio.Velnetra
                             tempRow.C445 = (int)kobetu2_[string.Format("C{0}", 445 + 20 * index)];
                             tempRow.C446 = (int)kobetu2_[string.Format("C{0}", 446 + 20 * index)];
 
-                            string hoge = "";
+                            string rojinKubun = "";
 
                             // With the one-year shift the elderly label is rebuilt from age and
                             // income instead of the stored label. Income must be 380000 or less.
@@ -390,11 +390,11 @@ namespace Hand.Fendevio.Velnetra
                                 {
                                     if ((string)kobetu2_[string.Format("C{0}", 449 + 20 * index)] == "老親等")
                                     {
-                                        hoge = "同居老親等";
+                                        rojinKubun = "同居老親等";
                                     }
                                     else
                                     {
-                                        hoge = "その他老人";
+                                        rojinKubun = "その他老人";
                                     }
                                 }
                                 else if (nenreiNen == 70 &&
@@ -403,16 +403,16 @@ namespace Hand.Fendevio.Velnetra
                                     //生年月日を含めた補正
                                     if ((string)kobetu2_[string.Format("C{0}", 448 + 20 * index)] == "同居")
                                     {
-                                        hoge = "同居老親等";
+                                        rojinKubun = "同居老親等";
                                     }
                                     else
                                     {
-                                        hoge = "その他老人";
+                                        rojinKubun = "その他老人";
                                     }
                                 }
                                 else
                                 {
-                                    hoge = string.Empty;
+                                    rojinKubun = string.Empty;
                                 }
                             }
                             else
@@ -420,10 +420,10 @@ namespace Hand.Fendevio.Velnetra
                                 // Without the shift the stored label is used as it is. The switch
                                 // below maps its short and long forms onto the two printed labels
                                 // and blanks anything else.
-                                hoge = (string)kobetu2_[string.Format("C{0}", 449 + 20 * index)];
+                                rojinKubun = (string)kobetu2_[string.Format("C{0}", 449 + 20 * index)];
                             }
 
-                            switch (hoge)
+                            switch (rojinKubun)
                             {
                                 case "老人":
                                 case "その他老人":
