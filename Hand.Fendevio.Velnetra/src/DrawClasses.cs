@@ -18,7 +18,7 @@ namespace Hand.Fendevio.Velnetra
 
 		public override void SetSelectedItems(int item_)
 		{
-			DrawGOTRAN1 dp = new DrawGOTRAN1(ID, "VeldariaPrn22.dll", DataManager);
+			DrawGOTRAN1 dp = new DrawGOTRAN1(ID, Program.PRINTDLL, DataManager);
 			dp.ViewIndex = item_;
 			drawClasses.Add(dp);
 		}
@@ -32,7 +32,7 @@ namespace Hand.Fendevio.Velnetra
 				{
 					if (items_[i])
 					{
-						DrawGOTRAN1 dp = new DrawGOTRAN1(ID, "VeldariaPrn22.dll", DataManager);
+						DrawGOTRAN1 dp = new DrawGOTRAN1(ID, Program.PRINTDLL, DataManager);
 						// Flag i refers to row i of KJUKYU1 in VIEWIDX order, so items_ must not
 						// be longer than that row set.
 						dp.ViewIndex = (int)dr[i]["C1"];
@@ -43,7 +43,7 @@ namespace Hand.Fendevio.Velnetra
 			else
 			{
 				// With no selection flags, one form is drawn for view index 1.
-				DrawGOTRAN1 dp = new DrawGOTRAN1(ID, "VeldariaPrn22.dll", DataManager);
+				DrawGOTRAN1 dp = new DrawGOTRAN1(ID, Program.PRINTDLL, DataManager);
 				dp.ViewIndex = 1;
 				drawClasses.Add(dp);
 			}
@@ -179,7 +179,7 @@ namespace Hand.Fendevio.Velnetra
 
 		public override void SetSelectedItems(int item_)
 		{
-			DrawASSENN dp = new DrawASSENN(ID, "VeldariaPrn22.dll", DataManager);
+			DrawASSENN dp = new DrawASSENN(ID, Program.PRINTDLL, DataManager);
 			dp.ViewIndex = item_;
 			drawClasses.Add(dp);
 		}
@@ -191,7 +191,7 @@ namespace Hand.Fendevio.Velnetra
 				DataTable dt = ShiharaiTyosyoDrawClass.GetPrintData(items_, DataManager.T.Tables["ASSENN1"]);
 				for (int i = 0; i < dt.Rows.Count; i++)
 				{
-					DrawASSENN dp = new DrawASSENN(ID, "VeldariaPrn22.dll", DataManager);
+					DrawASSENN dp = new DrawASSENN(ID, Program.PRINTDLL, DataManager);
 					// SetDrawClass takes i by ref and may move it forward, so one pass can use
 					// more than one row of dt.
 					drawClasses.Add(ShiharaiTyosyoDrawClass.SetDrawClass(dp, dt, ref i));
@@ -199,7 +199,7 @@ namespace Hand.Fendevio.Velnetra
 			}
 			else
 			{
-				DrawASSENN dp = new DrawASSENN(ID, "VeldariaPrn22.dll", DataManager);
+				DrawASSENN dp = new DrawASSENN(ID, Program.PRINTDLL, DataManager);
 				dp.ViewIndex = 1;
 				drawClasses.Add(dp);
 			}
@@ -259,7 +259,7 @@ namespace Hand.Fendevio.Velnetra
 
 		public override void SetSelectedItems(int item_)
 		{
-			DrawHIKYJU dp = new DrawHIKYJU(ID, "VeldariaPrn22.dll", DataManager);
+			DrawHIKYJU dp = new DrawHIKYJU(ID, Program.PRINTDLL, DataManager);
 			dp.ViewIndex = item_;
 			drawClasses.Add(dp);
 		}
@@ -271,13 +271,13 @@ namespace Hand.Fendevio.Velnetra
 				DataTable dt = ShiharaiTyosyoDrawClass.GetPrintData(items_, DataManager.T.Tables["HIKYJU1"]);
 				for (int i = 0; i < dt.Rows.Count; i++)
 				{
-					DrawHIKYJU dp = new DrawHIKYJU(ID, "VeldariaPrn22.dll", DataManager);
+					DrawHIKYJU dp = new DrawHIKYJU(ID, Program.PRINTDLL, DataManager);
 					drawClasses.Add(ShiharaiTyosyoDrawClass.SetDrawClass(dp, dt, ref i));
 				}
 			}
 			else
 			{
-				DrawHIKYJU dp = new DrawHIKYJU(ID, "VeldariaPrn22.dll", DataManager);
+				DrawHIKYJU dp = new DrawHIKYJU(ID, Program.PRINTDLL, DataManager);
 				dp.ViewIndex = 1;
 				drawClasses.Add(dp);
 			}
@@ -370,7 +370,7 @@ namespace Hand.Fendevio.Velnetra
 
 		public override void SetSelectedItems(int item_)
 		{
-			DrawYZRIUK dp = new DrawYZRIUK(ID, "VeldariaPrn22.dll", DataManager);
+			DrawYZRIUK dp = new DrawYZRIUK(ID, Program.PRINTDLL, DataManager);
 			dp.ViewIndex = item_;
 			drawClasses.Add(dp);
 		}
@@ -382,13 +382,13 @@ namespace Hand.Fendevio.Velnetra
 				DataTable dt = ShiharaiTyosyoDrawClass.GetPrintData(items_, DataManager.T.Tables["YZRIUK1"]);
 				for (int i = 0; i < dt.Rows.Count; i++)
 				{
-					DrawYZRIUK dp = new DrawYZRIUK(ID, "VeldariaPrn22.dll", DataManager);
+					DrawYZRIUK dp = new DrawYZRIUK(ID, Program.PRINTDLL, DataManager);
 					drawClasses.Add(ShiharaiTyosyoDrawClass.SetDrawClass(dp, dt, ref i));
 				}
 			}
 			else
 			{
-				DrawYZRIUK dp = new DrawYZRIUK(ID, "VeldariaPrn22.dll", DataManager);
+				DrawYZRIUK dp = new DrawYZRIUK(ID, Program.PRINTDLL, DataManager);
 				dp.ViewIndex = 1;
 				drawClasses.Add(dp);
 			}

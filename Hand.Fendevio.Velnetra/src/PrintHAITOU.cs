@@ -16,7 +16,7 @@ namespace Hand.Fendevio.Velnetra
 
         public override void SetSelectedItems(int item_)
         {
-            DrawHAITOU dhaitou = new DrawHAITOU(base.ID + "_1", "VeldariaPrn22.dll", base.DataManager);
+            DrawHAITOU dhaitou = new DrawHAITOU(base.ID + "_1", Program.PRINTDLL, base.DataManager);
             dhaitou.ViewIndex = item_;
             drawClasses.Add(dhaitou);
         }
@@ -30,7 +30,7 @@ namespace Hand.Fendevio.Velnetra
 
                 for (int i = 0; i < tbl.Rows.Count; i++)
                 {
-                    DrawHAITOU dhaitou = new DrawHAITOU(base.ID + "_1", "VeldariaPrn22.dll", base.DataManager);
+                    DrawHAITOU dhaitou = new DrawHAITOU(base.ID + "_1", Program.PRINTDLL, base.DataManager);
 
                     // i is passed by ref, so SetDrawClass can move it past the rows placed in this
                     // draw class.
@@ -39,7 +39,7 @@ namespace Hand.Fendevio.Velnetra
             }
             else
             {
-                DrawHAITOU dhaitou = new DrawHAITOU(base.ID + "_1", "VeldariaPrn22.dll", base.DataManager);
+                DrawHAITOU dhaitou = new DrawHAITOU(base.ID + "_1", Program.PRINTDLL, base.DataManager);
                 dhaitou.ViewIndex = 1;
 
                 // 印刷情報インスタンスに描画クラスを追加

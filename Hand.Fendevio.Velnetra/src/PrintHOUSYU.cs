@@ -16,7 +16,7 @@ namespace Hand.Fendevio.Velnetra
 
         public override void SetSelectedItems(int item_)
         {
-            DrawHOUSYU dhousyu = new DrawHOUSYU(base.ID, "VeldariaPrn22.dll", base.DataManager);
+            DrawHOUSYU dhousyu = new DrawHOUSYU(base.ID, Program.PRINTDLL, base.DataManager);
             dhousyu.ViewIndex = item_;
             drawClasses.Add(dhousyu);
         }
@@ -50,14 +50,14 @@ namespace Hand.Fendevio.Velnetra
 
                 for (int i = 0; i < sortedTbl.Rows.Count; i++)
                 {
-                    DrawHOUSYU dhousyu = new DrawHOUSYU(base.ID, "VeldariaPrn22.dll", base.DataManager);
+                    DrawHOUSYU dhousyu = new DrawHOUSYU(base.ID, Program.PRINTDLL, base.DataManager);
 
                     drawClasses.Add(Veldaria.DrawClasses.ShiharaiTyosyoDrawClass.SetDrawClass(dhousyu, sortedTbl, ref i));
                 }
             }
             else
             {
-                DrawHOUSYU dhousyu = new DrawHOUSYU(base.ID, "VeldariaPrn22.dll", base.DataManager);
+                DrawHOUSYU dhousyu = new DrawHOUSYU(base.ID, Program.PRINTDLL, base.DataManager);
                 dhousyu.ViewIndex = 1;
 
                 drawClasses.Add(dhousyu);

@@ -22,7 +22,7 @@ namespace Hand.Fendevio.Velnetra
 		public override void SetSelectedItems(int item_)
 		{
 			// Each call adds one more page drawer, so repeated calls print several ledgers.
-			DrawKGENBO dko = new DrawKGENBO(base.ID, "VeldariaPrn22.dll", base.DataManager);
+			DrawKGENBO dko = new DrawKGENBO(base.ID, Program.PRINTDLL, base.DataManager);
 			dko.ViewIndex = item_;
 			drawClasses.Add(dko);
 		}
@@ -39,7 +39,7 @@ namespace Hand.Fendevio.Velnetra
 				{
 					if (items_[i])
 					{
-						DrawKGENBO dko = new DrawKGENBO(base.ID, "VeldariaPrn22.dll", base.DataManager);
+						DrawKGENBO dko = new DrawKGENBO(base.ID, Program.PRINTDLL, base.DataManager);
 						// items_[i] maps to the i-th KSYAIN1 row in VIEWIDX order, so items_ must
 						// not be longer than that table.
 						dko.ViewIndex = (int)viewRows[i]["VIEWIDX"];
@@ -49,7 +49,7 @@ namespace Hand.Fendevio.Velnetra
 			}
 			else
 			{
-				DrawKGENBO dko = new DrawKGENBO(base.ID, "VeldariaPrn22.dll", base.DataManager);
+				DrawKGENBO dko = new DrawKGENBO(base.ID, Program.PRINTDLL, base.DataManager);
 				dko.ViewIndex = 1;
 				drawClasses.Add(dko);
 			}

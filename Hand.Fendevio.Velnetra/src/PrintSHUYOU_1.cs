@@ -28,7 +28,7 @@ namespace Hand.Fendevio.Velnetra
 		/// <param name="item_">個人ID</param>
 		public override void SetSelectedItems(int item_)
 		{
-			DrawSHUYOU_1 dr1 = new DrawSHUYOU_1(base.ID, "VeldariaPrn22.dll", DataManager);
+			DrawSHUYOU_1 dr1 = new DrawSHUYOU_1(base.ID, Program.PRINTDLL, DataManager);
 			dr1.ViewIndex = item_;
 			drawClasses.Add(dr1);
 		}
@@ -49,7 +49,7 @@ namespace Hand.Fendevio.Velnetra
                     if (items_[i])
 					{
 						DrawSHUYOU_1 dr1 =
-							new DrawSHUYOU_1(base.ID, "VeldariaPrn22.dll", DataManager);
+							new DrawSHUYOU_1(base.ID, Program.PRINTDLL, DataManager);
 						dr1.ViewIndex = (int)ksyain[i]["VIEWIDX"];
 						drawClasses.Add(dr1);
 					}
@@ -59,7 +59,7 @@ namespace Hand.Fendevio.Velnetra
 			{
 				// An empty selection still prints one form, for VIEWIDX 1.
 				DrawSHUYOU_1 dr1 =
-					new DrawSHUYOU_1(base.ID, "VeldariaPrn22.dll", DataManager);
+					new DrawSHUYOU_1(base.ID, Program.PRINTDLL, DataManager);
 				dr1.ViewIndex = 1;
 				drawClasses.Add(dr1);
 			}

@@ -19,7 +19,7 @@ namespace Hand.Fendevio.Velnetra
         /// </summary>
         public override void SetSelectedItems(int item_)
         {
-            DrawSIYORY dsiyory = new DrawSIYORY(base.ID, "VeldariaPrn22.dll", base.DataManager);
+            DrawSIYORY dsiyory = new DrawSIYORY(base.ID, Program.PRINTDLL, base.DataManager);
             dsiyory.ViewIndex = item_;
             drawClasses.Add(dsiyory);
         }
@@ -37,7 +37,7 @@ namespace Hand.Fendevio.Velnetra
 
                 for (int i = 0; i < tbl.Rows.Count; i++)
                 {
-                    DrawSIYORY dsiyory = new DrawSIYORY(base.ID, "VeldariaPrn22.dll", base.DataManager);
+                    DrawSIYORY dsiyory = new DrawSIYORY(base.ID, Program.PRINTDLL, base.DataManager);
 
                     // i is passed by ref, so SetDrawClass can move it past the rows it placed in
                     // this draw class. The loop increment continues from that point.
@@ -46,7 +46,7 @@ namespace Hand.Fendevio.Velnetra
             }
             else
             {
-                DrawSIYORY dsiyory = new DrawSIYORY(base.ID, "VeldariaPrn22.dll", base.DataManager);
+                DrawSIYORY dsiyory = new DrawSIYORY(base.ID, Program.PRINTDLL, base.DataManager);
                 dsiyory.ViewIndex = 1;
 
                 // 印刷情報インスタンスに描画クラスを追加

@@ -16,7 +16,7 @@ namespace Hand.Fendevio.Velnetra
 
         public override void SetSelectedItems(int item_)
         {
-            DrawTAISYK dtaisyk = new DrawTAISYK(base.ID, "VeldariaPrn22.dll", base.DataManager);
+            DrawTAISYK dtaisyk = new DrawTAISYK(base.ID, Program.PRINTDLL, base.DataManager);
             dtaisyk.ViewIndex = item_;
             drawClasses.Add(dtaisyk);
         }
@@ -30,7 +30,7 @@ namespace Hand.Fendevio.Velnetra
 
                 for (int i = 0; i < tbl.Rows.Count; i++)
                 {
-                    DrawTAISYK dtaisyk = new DrawTAISYK(base.ID, "VeldariaPrn22.dll", base.DataManager);
+                    DrawTAISYK dtaisyk = new DrawTAISYK(base.ID, Program.PRINTDLL, base.DataManager);
 
                     // i is passed by ref, so SetDrawClass can advance it past the rows it consumed
                     // into this draw class.
@@ -39,7 +39,7 @@ namespace Hand.Fendevio.Velnetra
             }
             else
             {
-                DrawTAISYK dtaisyk = new DrawTAISYK(base.ID, "VeldariaPrn22.dll", base.DataManager);
+                DrawTAISYK dtaisyk = new DrawTAISYK(base.ID, Program.PRINTDLL, base.DataManager);
                 dtaisyk.ViewIndex = 1;
 
                 // 印刷情報インスタンスに描画クラスを追加
