@@ -29,10 +29,8 @@ namespace Hand.Fendevio.Velnetra
                 // follow the sorted order and be no longer than sortedWorkRows.
                 System.Data.DataRow[] sortedWorkRows = Lambda.VeldariaUtility.GetSortHOUSYU(base.DataManager);
 
-                System.Data.DataTable sortedTbl = new System.Data.DataTable();
-                // Copy followed by Clear yields an empty table with the HOUSYU1 schema. The table
-                // created on the line above is discarded.
-                sortedTbl = base.DataManager.T.Tables["HOUSYU1"].Copy();
+                // Copy followed by Clear yields an empty table with the HOUSYU1 schema.
+                System.Data.DataTable sortedTbl = base.DataManager.T.Tables["HOUSYU1"].Copy();
                 sortedTbl.Rows.Clear();
 
                 for (int i = 0; i < items_.Length; i++)

@@ -111,7 +111,7 @@ namespace Hand.Fendevio.Velnetra
                         // Field 18 prints C18 and C19 together, separated by two full-width
                         // spaces.
                         outrec_.Text[0] =
-                            base.DataRows[int.Parse(outrec_.FieldName.要素１) - 1][recno_]["C" + outrec_.FieldName.要素３ + ""] + "　　" +
+                            base.DataRows[int.Parse(outrec_.FieldName.要素１) - 1][recno_]["C" + outrec_.FieldName.要素３] + "　　" +
                             base.DataRows[int.Parse(outrec_.FieldName.要素１) - 1][recno_]["C19"];
                         break;
                     case "30":
