@@ -81,7 +81,7 @@ namespace Hand.Fendevio.Lambda
 		}
 
 		/// <summary>
-		/// データファイル読込: a file of this edition goes into T; an older one into OldT.
+		/// データファイル読込: a file of this edition goes into T; one of any other edition into OldT.
 		/// </summary>
 		public void Open(string path_)
 		{
