@@ -28,7 +28,7 @@ namespace Hand.Fendevio.Velnetra.Tests
 			string path = Path.GetTempFileName();
 			D.Save(path);
 
-			DataManager opened = new DataManager(new DB(), 2010, "22", "1.0");
+			DataManager opened = TestData.NewManager();
 			FormMain.OpenData(opened, path);
 			File.Delete(path);
 			Assert.Equal(0, opened.OldT.Tables.Count);

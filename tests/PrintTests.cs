@@ -14,7 +14,7 @@ namespace Hand.Fendevio.Velnetra.Tests
 	[Collection("ConfigSetting")]
 	public class PrintTests
 	{
-		private DataManager D = new DataManager(new DB(), 2010, "22", "1.0");
+		private DataManager D = TestData.NewManager();
 
 		private DataRow AddRow(string table_, params object[] values_)
 		{
