@@ -152,7 +152,7 @@ namespace Hand.Fendevio.Velnetra {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetC1131Null() {
                 // After this call, HasChanges on the DataSet returns true, and GetChanges includes
-                // this row, unless the row was already Added.
+                // this row.
                 this[this.tableKOBETU6.C1131Column] = global::System.Convert.DBNull;
             }
             
